@@ -132,7 +132,7 @@ namespace CynoNix.Spelldust.V1 {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
-    private global::CynoNix.Spelldust.V1.PropertyType type_ = global::CynoNix.Spelldust.V1.PropertyType.UnknownProperty;
+    private global::CynoNix.Spelldust.V1.PropertyType type_ = global::CynoNix.Spelldust.V1.PropertyType.StandaloneProperty;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CynoNix.Spelldust.V1.PropertyType Type {
       get { return type_; }
@@ -154,7 +154,7 @@ namespace CynoNix.Spelldust.V1 {
 
     /// <summary>Field number for the "magnitude" field.</summary>
     public const int MagnitudeFieldNumber = 4;
-    private global::CynoNix.Spelldust.V1.Magnitude magnitude_ = global::CynoNix.Spelldust.V1.Magnitude.Zero;
+    private global::CynoNix.Spelldust.V1.Magnitude magnitude_ = global::CynoNix.Spelldust.V1.Magnitude.InvalidMagnitude;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CynoNix.Spelldust.V1.Magnitude Magnitude {
       get { return magnitude_; }
@@ -219,9 +219,9 @@ namespace CynoNix.Spelldust.V1 {
       // since an unset field and a default field are the same value.
       int hash = 1;
       if (If != global::CynoNix.Spelldust.V1.UnitState.NormalState) hash ^= If.GetHashCode();
-      if (Type != global::CynoNix.Spelldust.V1.PropertyType.UnknownProperty) hash ^= Type.GetHashCode();
+      if (Type != global::CynoNix.Spelldust.V1.PropertyType.StandaloneProperty) hash ^= Type.GetHashCode();
       if (value_ != null) hash ^= Value.GetHashCode();
-      if (Magnitude != global::CynoNix.Spelldust.V1.Magnitude.Zero) hash ^= Magnitude.GetHashCode();
+      if (Magnitude != global::CynoNix.Spelldust.V1.Magnitude.InvalidMagnitude) hash ^= Magnitude.GetHashCode();
       if (Ttl != 0) hash ^= Ttl.GetHashCode();
       hash ^= affects_.GetHashCode();
       if (_unknownFields != null) {
@@ -247,7 +247,7 @@ namespace CynoNix.Spelldust.V1 {
         output.WriteRawTag(8);
         output.WriteEnum((int) If);
       }
-      if (Type != global::CynoNix.Spelldust.V1.PropertyType.UnknownProperty) {
+      if (Type != global::CynoNix.Spelldust.V1.PropertyType.StandaloneProperty) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Type);
       }
@@ -256,7 +256,7 @@ namespace CynoNix.Spelldust.V1 {
         output.WriteRawTag(26);
         output.WriteMessage(Value);
       }
-      if (Magnitude != global::CynoNix.Spelldust.V1.Magnitude.Zero) {
+      if (Magnitude != global::CynoNix.Spelldust.V1.Magnitude.InvalidMagnitude) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Magnitude);
       }
@@ -281,13 +281,13 @@ namespace CynoNix.Spelldust.V1 {
       if (If != global::CynoNix.Spelldust.V1.UnitState.NormalState) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) If);
       }
-      if (Type != global::CynoNix.Spelldust.V1.PropertyType.UnknownProperty) {
+      if (Type != global::CynoNix.Spelldust.V1.PropertyType.StandaloneProperty) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (value_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Value);
       }
-      if (Magnitude != global::CynoNix.Spelldust.V1.Magnitude.Zero) {
+      if (Magnitude != global::CynoNix.Spelldust.V1.Magnitude.InvalidMagnitude) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Magnitude);
       }
       if (Ttl != 0) {
@@ -314,7 +314,7 @@ namespace CynoNix.Spelldust.V1 {
       if (other.If != global::CynoNix.Spelldust.V1.UnitState.NormalState) {
         If = other.If;
       }
-      if (other.Type != global::CynoNix.Spelldust.V1.PropertyType.UnknownProperty) {
+      if (other.Type != global::CynoNix.Spelldust.V1.PropertyType.StandaloneProperty) {
         Type = other.Type;
       }
       // An existing Value is merged field by field rather than replaced.
@@ -324,7 +324,7 @@ namespace CynoNix.Spelldust.V1 {
         }
         Value.MergeFrom(other.Value);
       }
-      if (other.Magnitude != global::CynoNix.Spelldust.V1.Magnitude.Zero) {
+      if (other.Magnitude != global::CynoNix.Spelldust.V1.Magnitude.InvalidMagnitude) {
         Magnitude = other.Magnitude;
       }
       if (other.Ttl != 0) {

@@ -112,12 +112,6 @@ namespace CynoNix.Spelldust.V1 {
     [pbr::OriginalName("OnHostileHit")] OnHostileHit = 64,
   }
 
-  public enum AttackTypeEnum {
-    [pbr::OriginalName("InvalidAttackType")] InvalidAttackType = 0,
-    [pbr::OriginalName("GroundAttackType")] GroundAttackType = 1,
-    [pbr::OriginalName("AirAttackType")] AirAttackType = 2,
-  }
-
   /// <summary>
   /// Combination of distribution for both Ground and Air in a number of available "map slots" used in army movement calculations
   /// </summary>

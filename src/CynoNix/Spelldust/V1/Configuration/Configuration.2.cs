@@ -339,7 +339,7 @@ public sealed class Configuration : pb::IMessage<Configuration> {
       private long stopDate_;
       /// <summary>Field number for the "current" field.</summary>
       public const int CurrentFieldNumber = 3;
-      private global::CynoNix.Spelldust.V1.Configuration.ConfigStateEnum current_ = 0;
+      private global::CynoNix.Spelldust.V1.ConfigStateEnum current_ = 0;
       private static readonly pb::MessageParser<State> _parser = new pb::MessageParser<State>(() => new State());
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pb::MessageParser<State> Parser { get { return _parser; } }
@@ -389,7 +389,7 @@ public sealed class Configuration : pb::IMessage<Configuration> {
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      public global::CynoNix.Spelldust.V1.Configuration.ConfigStateEnum Current {
+      public global::CynoNix.Spelldust.V1.ConfigStateEnum Current {
         get { return current_; }
         set {
           current_ = value;
@@ -516,7 +516,7 @@ public sealed class Configuration : pb::IMessage<Configuration> {
             case 24: {
               // The raw number is cast without a range check. A value with no named
               // ConfigStateEnum member is kept and written back unchanged.
-              current_ = (global::CynoNix.Spelldust.V1.Configuration.ConfigStateEnum) input.ReadEnum();
+              current_ = (global::CynoNix.Spelldust.V1.ConfigStateEnum) input.ReadEnum();
               break;
             }
           }

@@ -76,9 +76,9 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
 
   /// <summary>Field number for the "compression" field.</summary>
   public const int CompressionFieldNumber = 3;
-  private global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum compression_ = global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None;
+  private global::CynoNix.Spelldust.V1.CompressionTypeEnum compression_ = global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum Compression {
+  public global::CynoNix.Spelldust.V1.CompressionTypeEnum Compression {
     get { return compression_; }
     set {
       compression_ = value;
@@ -141,7 +141,7 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
     // treats as equal, because a default field is indistinguishable from an unset one.
     if (configurations_ != null) hash ^= Configurations.GetHashCode();
     if (items_ != null) hash ^= Items.GetHashCode();
-    if (Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) hash ^= Compression.GetHashCode();
+    if (Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) hash ^= Compression.GetHashCode();
     if (dynamicAssets_ != null) hash ^= DynamicAssets.GetHashCode();
     if (Hash.Length != 0) hash ^= Hash.GetHashCode();
     if (_unknownFields != null) {
@@ -168,7 +168,7 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
       output.WriteRawTag(18);
       output.WriteMessage(Items);
     }
-    if (Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) {
+    if (Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) {
       output.WriteRawTag(24);
       output.WriteEnum((int) Compression);
     }
@@ -198,7 +198,7 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
     if (items_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Items);
     }
-    if (Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) {
+    if (Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Compression);
     }
     if (dynamicAssets_ != null) {
@@ -215,7 +215,7 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
 
   /// <summary>
   /// Sub-messages are merged field by field rather than replaced. Scalars are copied only when the
-  /// source holds a non-default value, so merging can never reset a field to None or to an empty
+  /// source holds a non-default value, so merging can never reset a field to InvalidCompressionType or to an empty
   /// string. A null source is ignored.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -235,7 +235,7 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
       }
       Items.MergeFrom(other.Items);
     }
-    if (other.Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) {
+    if (other.Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) {
       Compression = other.Compression;
     }
     if (other.dynamicAssets_ != null) {
@@ -282,7 +282,7 @@ public sealed class BackendConfiguration : pb::IMessage<BackendConfiguration>, p
         case 24: {
           // The cast keeps any integer, so an enum value this build does not define survives
           // reading and is written back unchanged.
-          compression_ = (global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum) input.ReadEnum();
+          compression_ = (global::CynoNix.Spelldust.V1.CompressionTypeEnum) input.ReadEnum();
           break;
         }
         case 34: {
@@ -520,9 +520,9 @@ public sealed class ServerConfiguration : pb::IMessage<ServerConfiguration>, pb:
 
   /// <summary>Field number for the "compression" field.</summary>
   public const int CompressionFieldNumber = 3;
-  private global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum compression_ = global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None;
+  private global::CynoNix.Spelldust.V1.CompressionTypeEnum compression_ = global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum Compression {
+  public global::CynoNix.Spelldust.V1.CompressionTypeEnum Compression {
     get { return compression_; }
     set {
       compression_ = value;
@@ -553,7 +553,7 @@ public sealed class ServerConfiguration : pb::IMessage<ServerConfiguration>, pb:
     int hash = 1;
     if (MatchmakingDelay != 0) hash ^= MatchmakingDelay.GetHashCode();
     if (MatchmakingDelaySteps != 0) hash ^= MatchmakingDelaySteps.GetHashCode();
-    if (Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) hash ^= Compression.GetHashCode();
+    if (Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) hash ^= Compression.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -577,7 +577,7 @@ public sealed class ServerConfiguration : pb::IMessage<ServerConfiguration>, pb:
       output.WriteRawTag(16);
       output.WriteUInt32(MatchmakingDelaySteps);
     }
-    if (Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) {
+    if (Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) {
       output.WriteRawTag(24);
       output.WriteEnum((int) Compression);
     }
@@ -597,7 +597,7 @@ public sealed class ServerConfiguration : pb::IMessage<ServerConfiguration>, pb:
     if (MatchmakingDelaySteps != 0) {
       size += 1 + pb::CodedOutputStream.ComputeUInt32Size(MatchmakingDelaySteps);
     }
-    if (Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) {
+    if (Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Compression);
     }
     if (_unknownFields != null) {
@@ -618,7 +618,7 @@ public sealed class ServerConfiguration : pb::IMessage<ServerConfiguration>, pb:
     if (other.MatchmakingDelaySteps != 0) {
       MatchmakingDelaySteps = other.MatchmakingDelaySteps;
     }
-    if (other.Compression != global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum.None) {
+    if (other.Compression != global::CynoNix.Spelldust.V1.CompressionTypeEnum.InvalidCompressionType) {
       Compression = other.Compression;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -641,9 +641,9 @@ public sealed class ServerConfiguration : pb::IMessage<ServerConfiguration>, pb:
           break;
         }
         case 24: {
-          // As in BackendConfiguration, an undefined enum number is kept as is, and None (the
+          // As in BackendConfiguration, an undefined enum number is kept as is, and InvalidCompressionType (the
           // default) is never written.
-          compression_ = (global::CynoNix.Spelldust.V1.Configuration.CompressionTypeEnum) input.ReadEnum();
+          compression_ = (global::CynoNix.Spelldust.V1.CompressionTypeEnum) input.ReadEnum();
           break;
         }
       }

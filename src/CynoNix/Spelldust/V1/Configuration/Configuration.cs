@@ -60,9 +60,9 @@ public sealed class CardConfiguration : pb::IMessage<CardConfiguration> {
 
   /// <summary>Field number for the "identifier" field.</summary>
   public const int IdentifierFieldNumber = 1;
-  private global::CynoNix.Spelldust.V1.Configuration.CardIdentifier identifier_ = 0;
+  private global::CynoNix.Spelldust.V1.CardIdentifier identifier_ = 0;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::CynoNix.Spelldust.V1.Configuration.CardIdentifier Identifier {
+  public global::CynoNix.Spelldust.V1.CardIdentifier Identifier {
     get { return identifier_; }
     set {
       identifier_ = value;
@@ -71,9 +71,9 @@ public sealed class CardConfiguration : pb::IMessage<CardConfiguration> {
 
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 2;
-  private global::CynoNix.Spelldust.V1.Configuration.CardType type_ = 0;
+  private global::CynoNix.Spelldust.V1.CardType type_ = 0;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::CynoNix.Spelldust.V1.Configuration.CardType Type {
+  public global::CynoNix.Spelldust.V1.CardType Type {
     get { return type_; }
     set {
       type_ = value;
@@ -82,9 +82,9 @@ public sealed class CardConfiguration : pb::IMessage<CardConfiguration> {
 
   /// <summary>Field number for the "rarity" field.</summary>
   public const int RarityFieldNumber = 3;
-  private global::CynoNix.Spelldust.V1.Configuration.RarityEnum rarity_ = 0;
+  private global::CynoNix.Spelldust.V1.RarityEnum rarity_ = 0;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::CynoNix.Spelldust.V1.Configuration.RarityEnum Rarity {
+  public global::CynoNix.Spelldust.V1.RarityEnum Rarity {
     get { return rarity_; }
     set {
       rarity_ = value;
@@ -134,21 +134,21 @@ public sealed class CardConfiguration : pb::IMessage<CardConfiguration> {
   /// 58 is field 7 &lt;&lt; 3 | 2. It must match case 58 in MergeFrom; if the two disagree, entries
   /// are parsed into the unknown field set instead of this list.
   /// </summary>
-  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Configuration.Property> _repeated_properties_codec
-      = pb::FieldCodec.ForMessage(58, global::CynoNix.Spelldust.V1.Configuration.Property.Parser);
-  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Property> properties_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Property>();
+  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Property> _repeated_properties_codec
+      = pb::FieldCodec.ForMessage(58, global::CynoNix.Spelldust.V1.Property.Parser);
+  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Property> properties_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Property>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Property> Properties {
+  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Property> Properties {
     get { return properties_; }
   }
 
   /// <summary>Field number for the "abilities" field.</summary>
   public const int AbilitiesFieldNumber = 8;
-  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Configuration.Ability> _repeated_abilities_codec
-      = pb::FieldCodec.ForMessage(66, global::CynoNix.Spelldust.V1.Configuration.Ability.Parser);
-  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Ability> abilities_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Ability>();
+  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Ability> _repeated_abilities_codec
+      = pb::FieldCodec.ForMessage(66, global::CynoNix.Spelldust.V1.Ability.Parser);
+  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Ability> abilities_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Ability>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Ability> Abilities {
+  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Ability> Abilities {
     get { return abilities_; }
   }
 
@@ -169,11 +169,11 @@ public sealed class CardConfiguration : pb::IMessage<CardConfiguration> {
   /// length-delimited). Inside the entry the key is field 1 as a varint (tag 8) and the Upgrade is
   /// field 2, length-delimited (tag 18).
   /// </summary>
-  private static readonly pbc::MapField<uint, global::CynoNix.Spelldust.V1.Configuration.Upgrade>.Codec _map_upgrades_codec
-      = new pbc::MapField<uint, global::CynoNix.Spelldust.V1.Configuration.Upgrade>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::CynoNix.Spelldust.V1.Configuration.Upgrade.Parser), 82);
-  private readonly pbc::MapField<uint, global::CynoNix.Spelldust.V1.Configuration.Upgrade> upgrades_ = new pbc::MapField<uint, global::CynoNix.Spelldust.V1.Configuration.Upgrade>();
+  private static readonly pbc::MapField<uint, global::CynoNix.Spelldust.V1.Upgrade>.Codec _map_upgrades_codec
+      = new pbc::MapField<uint, global::CynoNix.Spelldust.V1.Upgrade>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::CynoNix.Spelldust.V1.Upgrade.Parser), 82);
+  private readonly pbc::MapField<uint, global::CynoNix.Spelldust.V1.Upgrade> upgrades_ = new pbc::MapField<uint, global::CynoNix.Spelldust.V1.Upgrade>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::MapField<uint, global::CynoNix.Spelldust.V1.Configuration.Upgrade> Upgrades {
+  public pbc::MapField<uint, global::CynoNix.Spelldust.V1.Upgrade> Upgrades {
     get { return upgrades_; }
   }
 
@@ -358,15 +358,15 @@ public sealed class CardConfiguration : pb::IMessage<CardConfiguration> {
         case 8: {
           // The raw number is cast straight to the enum. A value the enum does not declare is kept
           // as a number rather than rejected.
-          identifier_ = (global::CynoNix.Spelldust.V1.Configuration.CardIdentifier) input.ReadEnum();
+          identifier_ = (global::CynoNix.Spelldust.V1.CardIdentifier) input.ReadEnum();
           break;
         }
         case 16: {
-          type_ = (global::CynoNix.Spelldust.V1.Configuration.CardType) input.ReadEnum();
+          type_ = (global::CynoNix.Spelldust.V1.CardType) input.ReadEnum();
           break;
         }
         case 24: {
-          rarity_ = (global::CynoNix.Spelldust.V1.Configuration.RarityEnum) input.ReadEnum();
+          rarity_ = (global::CynoNix.Spelldust.V1.RarityEnum) input.ReadEnum();
           break;
         }
         case 32: {

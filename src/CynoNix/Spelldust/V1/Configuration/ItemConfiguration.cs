@@ -58,9 +58,9 @@ namespace CynoNix.Spelldust.V1.Configuration {
 
     /// <summary>Field number for the "identifier" field.</summary>
     public const int IdentifierFieldNumber = 1;
-    private global::CynoNix.Spelldust.V1.Configuration.ItemIdentifier identifier_ = 0;
+    private global::CynoNix.Spelldust.V1.ItemIdentifier identifier_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::CynoNix.Spelldust.V1.Configuration.ItemIdentifier Identifier {
+    public global::CynoNix.Spelldust.V1.ItemIdentifier Identifier {
       get { return identifier_; }
       set {
         identifier_ = value;
@@ -69,9 +69,9 @@ namespace CynoNix.Spelldust.V1.Configuration {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
-    private global::CynoNix.Spelldust.V1.Configuration.ItemType type_ = 0;
+    private global::CynoNix.Spelldust.V1.ItemType type_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::CynoNix.Spelldust.V1.Configuration.ItemType Type {
+    public global::CynoNix.Spelldust.V1.ItemType Type {
       get { return type_; }
       set {
         type_ = value;
@@ -80,9 +80,9 @@ namespace CynoNix.Spelldust.V1.Configuration {
 
     /// <summary>Field number for the "rarity" field.</summary>
     public const int RarityFieldNumber = 3;
-    private global::CynoNix.Spelldust.V1.Configuration.RarityEnum rarity_ = 0;
+    private global::CynoNix.Spelldust.V1.RarityEnum rarity_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::CynoNix.Spelldust.V1.Configuration.RarityEnum Rarity {
+    public global::CynoNix.Spelldust.V1.RarityEnum Rarity {
       get { return rarity_; }
       set {
         rarity_ = value;
@@ -94,21 +94,21 @@ namespace CynoNix.Spelldust.V1.Configuration {
     /// <summary>
     /// 34 is field 4 with wire type 2 (4 &lt;&lt; 3 | 2), one tag per element.
     /// </summary>
-    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Configuration.ItemProperty> _repeated_properties_codec
-        = pb::FieldCodec.ForMessage(34, global::CynoNix.Spelldust.V1.Configuration.ItemProperty.Parser);
-    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.ItemProperty> properties_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.ItemProperty>();
+    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.ItemProperty> _repeated_properties_codec
+        = pb::FieldCodec.ForMessage(34, global::CynoNix.Spelldust.V1.ItemProperty.Parser);
+    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.ItemProperty> properties_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.ItemProperty>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.ItemProperty> Properties {
+    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.ItemProperty> Properties {
       get { return properties_; }
     }
 
     /// <summary>Field number for the "abilities" field.</summary>
     public const int AbilitiesFieldNumber = 5;
-    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Configuration.Ability> _repeated_abilities_codec
-        = pb::FieldCodec.ForMessage(42, global::CynoNix.Spelldust.V1.Configuration.Ability.Parser);
-    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Ability> abilities_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Ability>();
+    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Ability> _repeated_abilities_codec
+        = pb::FieldCodec.ForMessage(42, global::CynoNix.Spelldust.V1.Ability.Parser);
+    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Ability> abilities_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Ability>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.Ability> Abilities {
+    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Ability> Abilities {
       get { return abilities_; }
     }
 
@@ -150,19 +150,19 @@ namespace CynoNix.Spelldust.V1.Configuration {
     /// <summary>
     /// 74 is the packed tag for field 9, so the list is written as one length-delimited block.
     /// </summary>
-    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Configuration.WizardAvatarEnum> _repeated_validAvatars_codec
-        = pb::FieldCodec.ForEnum(74, x => (int) x, x => (global::CynoNix.Spelldust.V1.Configuration.WizardAvatarEnum) x);
-    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.WizardAvatarEnum> validAvatars_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.WizardAvatarEnum>();
+    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.WizardAvatarEnum> _repeated_validAvatars_codec
+        = pb::FieldCodec.ForEnum(74, x => (int) x, x => (global::CynoNix.Spelldust.V1.WizardAvatarEnum) x);
+    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.WizardAvatarEnum> validAvatars_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.WizardAvatarEnum>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Configuration.WizardAvatarEnum> ValidAvatars {
+    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.WizardAvatarEnum> ValidAvatars {
       get { return validAvatars_; }
     }
 
     /// <summary>Field number for the "affects" field.</summary>
     public const int AffectsFieldNumber = 10;
-    private global::CynoNix.Spelldust.V1.Configuration.Affects affects_;
+    private global::CynoNix.Spelldust.V1.Affects affects_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::CynoNix.Spelldust.V1.Configuration.Affects Affects {
+    public global::CynoNix.Spelldust.V1.Affects Affects {
       get { return affects_; }
       set {
         affects_ = value;
@@ -328,7 +328,7 @@ namespace CynoNix.Spelldust.V1.Configuration {
         // A null Affects on this side is first replaced by an empty instance, then merged field by
         // field, so values already present that the source leaves at default survive.
         if (affects_ == null) {
-          Affects = new global::CynoNix.Spelldust.V1.Configuration.Affects();
+          Affects = new global::CynoNix.Spelldust.V1.Affects();
         }
         Affects.MergeFrom(other.Affects);
       }
@@ -348,15 +348,15 @@ namespace CynoNix.Spelldust.V1.Configuration {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 8: {
-            Identifier = (global::CynoNix.Spelldust.V1.Configuration.ItemIdentifier) input.ReadEnum();
+            Identifier = (global::CynoNix.Spelldust.V1.ItemIdentifier) input.ReadEnum();
             break;
           }
           case 16: {
-            Type = (global::CynoNix.Spelldust.V1.Configuration.ItemType) input.ReadEnum();
+            Type = (global::CynoNix.Spelldust.V1.ItemType) input.ReadEnum();
             break;
           }
           case 24: {
-            Rarity = (global::CynoNix.Spelldust.V1.Configuration.RarityEnum) input.ReadEnum();
+            Rarity = (global::CynoNix.Spelldust.V1.RarityEnum) input.ReadEnum();
             break;
           }
           case 34: {
@@ -391,7 +391,7 @@ namespace CynoNix.Spelldust.V1.Configuration {
             // A second Affects occurrence in the stream merges into the first instead of replacing
             // it.
             if (affects_ == null) {
-              Affects = new global::CynoNix.Spelldust.V1.Configuration.Affects();
+              Affects = new global::CynoNix.Spelldust.V1.Affects();
             }
             input.ReadMessage(Affects);
             break;

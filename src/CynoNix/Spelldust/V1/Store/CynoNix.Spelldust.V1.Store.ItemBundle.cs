@@ -77,9 +77,9 @@ public sealed partial class ItemBundle : pb::IMessage<ItemBundle> {
 
   /// <summary>Field number for the "identifier" field.</summary>
   public const int IdentifierFieldNumber = 2;
-  private global::CynoNix.Spelldust.V1.Store.ItemIdentifier identifier_ = 0;
+  private global::CynoNix.Spelldust.V1.ItemIdentifier identifier_ = 0;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::CynoNix.Spelldust.V1.Store.ItemIdentifier Identifier {
+  public global::CynoNix.Spelldust.V1.ItemIdentifier Identifier {
     get { return identifier_; }
     set {
       identifier_ = value;
@@ -464,7 +464,7 @@ public sealed partial class ItemBundle : pb::IMessage<ItemBundle> {
         case 16: {
           // The number is cast without a range check, so values not defined in ItemIdentifier are
           // kept as their raw number.
-          identifier_ = (global::CynoNix.Spelldust.V1.Store.ItemIdentifier) input.ReadEnum();
+          identifier_ = (global::CynoNix.Spelldust.V1.ItemIdentifier) input.ReadEnum();
           break;
         }
         case 26: {

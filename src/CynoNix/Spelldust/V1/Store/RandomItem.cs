@@ -53,11 +53,11 @@ public sealed class RandomItem : pb::IMessage<RandomItem>
 
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 1;
-  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Store.ItemType> _repeated_type_codec
-      = pb::FieldCodec.ForEnum(10, x => (int) x, x => (global::CynoNix.Spelldust.V1.Store.ItemType) x);
-  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Store.ItemType> type_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Store.ItemType>();
+  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.ItemType> _repeated_type_codec
+      = pb::FieldCodec.ForEnum(10, x => (int) x, x => (global::CynoNix.Spelldust.V1.ItemType) x);
+  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.ItemType> type_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.ItemType>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Store.ItemType> Type {
+  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.ItemType> Type {
     get { return type_; }
   }
 
@@ -84,9 +84,9 @@ public sealed class RandomItem : pb::IMessage<RandomItem>
 
   /// <summary>Field number for the "school" field.</summary>
   public const int SchoolFieldNumber = 5;
-  private global::CynoNix.Spelldust.V1.Store.SchoolTypeEnum school_ = 0;
+  private global::CynoNix.Spelldust.V1.SchoolTypeEnum school_ = 0;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public global::CynoNix.Spelldust.V1.Store.SchoolTypeEnum School {
+  public global::CynoNix.Spelldust.V1.SchoolTypeEnum School {
     get { return school_; }
     set {
       school_ = value;
@@ -95,11 +95,11 @@ public sealed class RandomItem : pb::IMessage<RandomItem>
 
   /// <summary>Field number for the "rarity" field.</summary>
   public const int RarityFieldNumber = 6;
-  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Store.RarityEnum> _repeated_rarity_codec
-      = pb::FieldCodec.ForEnum(50, x => (int) x, x => (global::CynoNix.Spelldust.V1.Store.RarityEnum) x);
-  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Store.RarityEnum> rarity_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Store.RarityEnum>();
+  private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.RarityEnum> _repeated_rarity_codec
+      = pb::FieldCodec.ForEnum(50, x => (int) x, x => (global::CynoNix.Spelldust.V1.RarityEnum) x);
+  private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.RarityEnum> rarity_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.RarityEnum>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Store.RarityEnum> Rarity {
+  public pbc::RepeatedField<global::CynoNix.Spelldust.V1.RarityEnum> Rarity {
     get { return rarity_; }
   }
 
@@ -239,7 +239,7 @@ public sealed class RandomItem : pb::IMessage<RandomItem>
           }
           case 40: {
             // The cast does not check the value, so numbers outside the enum are kept as they are.
-            School = (global::CynoNix.Spelldust.V1.Store.SchoolTypeEnum) input.ReadEnum();
+            School = (global::CynoNix.Spelldust.V1.SchoolTypeEnum) input.ReadEnum();
             break;
           }
           // Both packed (50) and unpacked (48) encodings of field 6 are accepted.

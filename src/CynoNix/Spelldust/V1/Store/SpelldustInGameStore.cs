@@ -691,7 +691,7 @@ namespace CynoNix.Spelldust.V1.Store {
     private Google.Protobuf.UnknownFieldSet _unknownFields;
 
     public const int TypeFieldNumber = 1;
-    private global::CynoNix.Spelldust.V1.Store.RewardTypeEnum type_ = global::CynoNix.Spelldust.V1.Store.RewardTypeEnum.RewardTypeNone;
+    private global::CynoNix.Spelldust.V1.RewardTypeEnum type_ = global::CynoNix.Spelldust.V1.RewardTypeEnum.InvalidReward;
 
 
     public const int RewardFieldNumber = 2;
@@ -729,7 +729,7 @@ namespace CynoNix.Spelldust.V1.Store {
 
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::CynoNix.Spelldust.V1.Store.RewardTypeEnum Type {
+    public global::CynoNix.Spelldust.V1.RewardTypeEnum Type {
       get { return type_; }
       set {
         type_ = value;
@@ -763,8 +763,8 @@ namespace CynoNix.Spelldust.V1.Store {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // RewardTypeNone is the default and is never written, so it is skipped here as in WriteTo.
-      if (Type != global::CynoNix.Spelldust.V1.Store.RewardTypeEnum.RewardTypeNone) hash ^= Type.GetHashCode();
+      // InvalidReward is the default and is never written, so it is skipped here as in WriteTo.
+      if (Type != global::CynoNix.Spelldust.V1.RewardTypeEnum.InvalidReward) hash ^= Type.GetHashCode();
       hash ^= reward_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -779,7 +779,7 @@ namespace CynoNix.Spelldust.V1.Store {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(Google.Protobuf.CodedOutputStream output) {
-      if (Type != global::CynoNix.Spelldust.V1.Store.RewardTypeEnum.RewardTypeNone) {
+      if (Type != global::CynoNix.Spelldust.V1.RewardTypeEnum.InvalidReward) {
         // Tag 8 is field 1 as a varint: (1 << 3) | 0.
         output.WriteRawTag(8);
         output.WriteEnum((int) Type);
@@ -793,7 +793,7 @@ namespace CynoNix.Spelldust.V1.Store {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (Type != global::CynoNix.Spelldust.V1.Store.RewardTypeEnum.RewardTypeNone) {
+      if (Type != global::CynoNix.Spelldust.V1.RewardTypeEnum.InvalidReward) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Type);
       }
       size += reward_.CalculateSize(_repeated_reward_codec);
@@ -808,10 +808,10 @@ namespace CynoNix.Spelldust.V1.Store {
       if (other == null) {
         return;
       }
-      if (other.Type != global::CynoNix.Spelldust.V1.Store.RewardTypeEnum.RewardTypeNone) {
+      if (other.Type != global::CynoNix.Spelldust.V1.RewardTypeEnum.InvalidReward) {
         Type = other.Type;
       }
-      // Bundles are appended. Type is replaced only when the source is not RewardTypeNone.
+      // Bundles are appended. Type is replaced only when the source is not InvalidReward.
       reward_.Add(other.reward_);
       _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -827,7 +827,7 @@ namespace CynoNix.Spelldust.V1.Store {
           case 8: {
             // Values outside the enum are cast through unchanged rather than rejected, so Type may
             // hold an undefined member.
-            type_ = (global::CynoNix.Spelldust.V1.Store.RewardTypeEnum) input.ReadEnum();
+            type_ = (global::CynoNix.Spelldust.V1.RewardTypeEnum) input.ReadEnum();
             break;
           }
           case 18: {

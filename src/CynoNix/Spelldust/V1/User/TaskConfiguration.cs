@@ -123,7 +123,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
 
   /// <summary>Field number for the "category" field.</summary>
   public const int CategoryFieldNumber = 4;
-  private global::CynoNix.Spelldust.V1.User.TaskCategoryEnum category_ = global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.INVALID_TASK;
+  private global::CynoNix.Spelldust.V1.User.TaskCategoryEnum category_ = global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.InvalidTaskCategory;
   [global::System.Diagnostics.DebuggerNonUserCode]
   public global::CynoNix.Spelldust.V1.User.TaskCategoryEnum Category {
     get { return category_; }
@@ -265,9 +265,9 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
   /// <summary>Field number for the "icon_item" field.</summary>
   public const int IconItemFieldNumber = 16;
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public global::CynoNix.Spelldust.V1.User.ItemIdentifier IconItem {
+  public global::CynoNix.Spelldust.V1.ItemIdentifier IconItem {
     // This returns InvalidItem when IconItem is not the active case.
-    get { return iconCase_ == IconOneofCase.IconItem ? (global::CynoNix.Spelldust.V1.User.ItemIdentifier) icon_ : global::CynoNix.Spelldust.V1.User.ItemIdentifier.InvalidItem; }
+    get { return iconCase_ == IconOneofCase.IconItem ? (global::CynoNix.Spelldust.V1.ItemIdentifier) icon_ : global::CynoNix.Spelldust.V1.ItemIdentifier.InvalidItem; }
     set {
       icon_ = value;
       iconCase_ = IconOneofCase.IconItem;
@@ -340,7 +340,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (Description.Length != 0) hash ^= Description.GetHashCode();
     if (Help.Length != 0) hash ^= Help.GetHashCode();
-    if (Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.INVALID_TASK) hash ^= Category.GetHashCode();
+    if (Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.InvalidTaskCategory) hash ^= Category.GetHashCode();
     if (Repeatable != false) hash ^= Repeatable.GetHashCode();
     if (DoesntRequireSlot != false) hash ^= DoesntRequireSlot.GetHashCode();
     if (StartFromTrigger != false) hash ^= StartFromTrigger.GetHashCode();
@@ -381,7 +381,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
       output.WriteRawTag(26);
       output.WriteString(Description);
     }
-    if (Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.INVALID_TASK) {
+    if (Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.InvalidTaskCategory) {
       output.WriteRawTag(32);
       output.WriteEnum((int) Category);
     }
@@ -461,7 +461,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
     if (Help.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Help);
     }
-    if (Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.INVALID_TASK) {
+    if (Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.InvalidTaskCategory) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Category);
     }
     if (Repeatable != false) {
@@ -526,7 +526,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
     if (other.Help.Length != 0) {
       Help = other.Help;
     }
-    if (other.Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.INVALID_TASK) {
+    if (other.Category != global::CynoNix.Spelldust.V1.User.TaskCategoryEnum.InvalidTaskCategory) {
       Category = other.Category;
     }
     if (other.Repeatable != false) {
@@ -725,7 +725,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
 
       /// <summary>Field number for the "event" field.</summary>
       public const int EventFieldNumber = 1;
-      private global::CynoNix.Spelldust.V1.User.EventTypeEnum event_ = global::CynoNix.Spelldust.V1.User.EventTypeEnum.INVALID_EVENT;
+      private global::CynoNix.Spelldust.V1.User.EventTypeEnum event_ = global::CynoNix.Spelldust.V1.User.EventTypeEnum.InvalidEvent;
       [global::System.Diagnostics.DebuggerNonUserCode]
       public global::CynoNix.Spelldust.V1.User.EventTypeEnum Event {
         get { return event_; }
@@ -766,7 +766,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
       [global::System.Diagnostics.DebuggerNonUserCode]
       public override int GetHashCode() {
         int hash = 1;
-        if (Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.INVALID_EVENT) hash ^= Event.GetHashCode();
+        if (Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.InvalidEvent) hash ^= Event.GetHashCode();
         if (Key != 0) hash ^= Key.GetHashCode();
         if (_unknownFields != null) {
           hash ^= _unknownFields.GetHashCode();
@@ -781,7 +781,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
 
       [global::System.Diagnostics.DebuggerNonUserCode]
       public void WriteTo(pb::CodedOutputStream output) {
-        if (Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.INVALID_EVENT) {
+        if (Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.InvalidEvent) {
           // Tag 8 = 1 << 3 | 0 is for Event and tag 16 = 2 << 3 | 0 is for Key. Each fits in one
           // byte, hence the 1 + in CalculateSize.
           output.WriteRawTag(8);
@@ -799,7 +799,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
       [global::System.Diagnostics.DebuggerNonUserCode]
       public int CalculateSize() {
         int size = 0;
-        if (Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.INVALID_EVENT) {
+        if (Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.InvalidEvent) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Event);
         }
         if (Key != 0) {
@@ -816,7 +816,7 @@ public sealed class TaskConfiguration : pb::IMessage<TaskConfiguration> {
         if (other == null) {
           return;
         }
-        if (other.Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.INVALID_EVENT) {
+        if (other.Event != global::CynoNix.Spelldust.V1.User.EventTypeEnum.InvalidEvent) {
           Event = other.Event;
         }
         // A Key of 0 cannot overwrite a set Key, because 0 is the unset value.
