@@ -19,8 +19,8 @@ public sealed class MatchData : pb::IMessage<MatchData> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 9 is this message's position among the message types of the gameplay file descriptor.
-    get { return global::CynoNix.Spelldust.V1.Game.GameplayReflection.Descriptor.MessageTypes[9]; }
+    // Index 8 is this message's position among the message types of the gameplay file descriptor.
+    get { return global::CynoNix.Spelldust.V1.Game.GameplayReflection.Descriptor.MessageTypes[8]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -560,8 +560,8 @@ public sealed class InGameReward : pb::IMessage<InGameReward> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 10 is this message's position among the message types of the gameplay file descriptor.
-    get { return global::CynoNix.Spelldust.V1.Game.GameplayReflection.Descriptor.MessageTypes[10]; }
+    // Index 9 is this message's position among the message types of the gameplay file descriptor.
+    get { return global::CynoNix.Spelldust.V1.Game.GameplayReflection.Descriptor.MessageTypes[9]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

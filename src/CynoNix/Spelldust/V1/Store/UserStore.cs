@@ -26,7 +26,7 @@ namespace CynoNix.Spelldust.V1.Store {
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor is looked up by its position among the file's message types. Changing the
       // order of messages in the schema changes this index.
-      get { return global::CynoNix.Spelldust.V1.Store.InGameStoreReflection.Descriptor.MessageTypes[8]; }
+      get { return global::CynoNix.Spelldust.V1.Store.InGameStoreReflection.Descriptor.MessageTypes[7]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
