@@ -6,7 +6,7 @@ namespace Spelldust.Utils
 	{
 		void Dispatch(Action action);
 		/// <summary>
-		/// This interface does not fix the unit of delay. Match the implementation that is in use.
+		/// The delay is in milliseconds.
 		/// </summary>
 		void Dispatch(Action action, long delay);
 	}

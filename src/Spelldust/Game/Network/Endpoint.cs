@@ -64,7 +64,7 @@ namespace Spelldust.Game.Network
 
         public Endpoint()
         {
-            // Every disconnect schedules a reconnect after 200 on the dispatcher, unless a
+            // Every disconnect schedules a reconnect after 200 ms on the dispatcher, unless a
             // connection exists by then. The receive buffer is reset so partial frames from the
             // old socket are dropped.
             OnDisconnected += (ep, reason) =>
