@@ -4,7 +4,6 @@ using CynoNix.V1;
 using RVO;
 using Serilog;
 using Spelldust;
-using Spelldust.Actions;
 
 namespace Spelldust.Bot
 {

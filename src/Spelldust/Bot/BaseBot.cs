@@ -5,7 +5,10 @@ using Spelldust.Utils;
 using CynoNix.Spelldust.V1;
 using Spelldust.Configuration;
 using UnityEngine;
-using Spelldust.Audio;
+using Card = CynoNix.Spelldust.V1.Card;
+using CardConfiguration = CynoNix.Spelldust.V1.Configuration.CardConfiguration;
+using Match = Spelldust.Game.Match;
+using Summoner = Spelldust.Game.Summoner;
 
 namespace Spelldust.Bot {
     public abstract class BaseBot : Bot {

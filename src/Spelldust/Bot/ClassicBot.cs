@@ -10,6 +10,9 @@ namespace Spelldust.Bot
     using Game.Match;
     using Utils;
     using CardConfiguration = CynoNix.Spelldust.V1.Configuration.CardConfiguration;
+    using Card = CynoNix.Spelldust.V1.Card;
+    using Ability = Spelldust.Game.Ability;
+    using Property = Spelldust.Game.Property;
 
     /// <summary>
     /// Scores every card in hand as the change it would make to our strength minus the opponent's,
@@ -276,7 +279,7 @@ namespace Spelldust.Bot
                         }
                     }
                 }
-                else if (BaseObject.CheckEnum(cardConfig.CastTarget, (uint)UnitType.Creep))
+                else if (BaseObject.CheckEnum(cardConfig.CastTarget, (uint)Targets.MinionTarget))
                 {
                     switch (card.Identifier)
                     {

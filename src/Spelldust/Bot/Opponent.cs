@@ -10,6 +10,8 @@ namespace Spelldust.Bot
     using Configuration;
     using Utils;
     using CardConfiguration = CynoNix.Spelldust.V1.Configuration.CardConfiguration;
+    using Card = CynoNix.Spelldust.V1.Card;
+    using Summoner = Spelldust.Game.Summoner;
 
     public class Opponent : MonoBehaviour
     {
@@ -127,8 +129,8 @@ namespace Spelldust.Bot
             if (!runningCoroutines)
             {
                 // Both loops start 3 seconds after preparation and then reschedule themselves.
-                castSpell = BaseObject.Delay.Wait(3, CastSpellRoutine);
-                triggerSpells = BaseObject.Delay.Wait(3, TriggerSpellRoutine);
+                castSpell = BaseObject.Delay.Wait(3f, CastSpellRoutine);
+                triggerSpells = BaseObject.Delay.Wait(3f, TriggerSpellRoutine);
                 runningCoroutines = true;
             }
             // Unsubscribes on both paths, so the bot is prepared at most once per match start

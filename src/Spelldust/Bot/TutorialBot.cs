@@ -6,6 +6,7 @@ namespace Spelldust.Bot
     using CynoNix.Spelldust.V1;
     using Game.Match;
     using Interfaces;
+    using Card = CynoNix.Spelldust.V1.Card;
 
     /// <summary>
     /// Tutorial bot, the bot will just cast one minion every X seconds.

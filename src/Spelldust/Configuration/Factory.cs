@@ -9,6 +9,7 @@ using CynoNix.Spelldust.V1.User;
 using UnityEngine;
 using Serilog;
 using Object = UnityEngine.Object;
+using Ability = Spelldust.Game.Ability;
 
 namespace Spelldust.Configuration {
 	using Configuration = CynoNix.Spelldust.V1.Configuration.Configuration;

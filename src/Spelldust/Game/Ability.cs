@@ -11,6 +11,7 @@ using Spelldust.Utils;
 using UnityEngine;
 using UnityEngine.UI;
 using Extensions = Spelldust.Utils.Extensions;
+using AbilityTrigger = CynoNix.Spelldust.V1.Trigger;
 using PropertyIdentifier = CynoNix.Spelldust.V1.PropertyIdentifier;
 using Random = UnityEngine.Random;
 
@@ -508,7 +509,7 @@ namespace Spelldust.Game
             var prop = parent.FindProperty(PropertyIdentifier.AddUnitState);
             // When the parent carries a Dead unit state, targets are kept and passed to Evaluate
             // instead of being cleared.
-            if (prop != null && BaseObject.CheckEnum(prop.CurrentEnum, (uint)UnitState.Dead))
+            if (prop != null && BaseObject.CheckEnum(prop.CurrentEnum, (uint)UnitStateFlags.Dead))
             {
                 Evaluate(Targets);
             }

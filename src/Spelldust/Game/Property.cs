@@ -447,6 +447,18 @@ namespace Spelldust.Game
 		}
 
 		/// <summary>
+		/// A property at its first level.
+		/// </summary>
+		public Property(CynoNix.Spelldust.V1.Property property) : this(property, 0)
+		{
+		}
+
+		/// <summary>
+		/// The generated PropertyType has no passive member; this is the next value after its last.
+		/// </summary>
+		private const PropertyType PassiveProperty = (PropertyType)3;
+
+		/// <summary>
 		/// Clones the message so later edits here never reach the caller's object. A property with
 		/// no levels uses metadata and is marked with level -1.
 		/// </summary>
@@ -623,7 +635,7 @@ namespace Spelldust.Game
 			// Ignored once synchronized, since the server state then wins and UpdateCurrent stops
 			// recomputing. Also ignored for metadata-only properties (level -1) and for passive
 			// ability properties.
-			if (isSynchronized || (property.abilityProperty != null && property.abilityProperty.Type == PropertyType.PassiveProperty) || level == -1) { // PassiveProperty can only be added to the Unit-owner, i.e. trigger phase occurance is not as expected.
+			if (isSynchronized || (property.abilityProperty != null && property.abilityProperty.Type == PassiveProperty) || level == -1) { // PassiveProperty can only be added to the Unit-owner, i.e. trigger phase occurance is not as expected.
 				return;
 			}
 
@@ -728,19 +740,19 @@ namespace Spelldust.Game
 			if (abilityProperty != null && otherProp.abilityProperty != null && bo.IsUnit()) {
 				Unit unit = (Unit)bo;
 
-				if (abilityProperty.If != UnitState.InvalidUnitState || otherProp.abilityProperty.If != UnitState.InvalidUnitState) {
+				if (abilityProperty.If != UnitState.NormalState || otherProp.abilityProperty.If != UnitState.NormalState) {
 					var addUnitState = unit.FindProperty(PropertyIdentifier.AddUnitState);
 
 					// AddUnitState is tested as a bit set, so any matching bit counts.
-					if (abilityProperty.If != UnitState.InvalidUnitState && BaseObject.CheckEnum(addUnitState.CurrentEnum, (UInt32)abilityProperty.If)) {
+					if (abilityProperty.If != UnitState.NormalState && BaseObject.CheckEnum(addUnitState.CurrentEnum, (UInt32)abilityProperty.If)) {
 						return this;
 					}
 
-					if (otherProp.abilityProperty.If != UnitState.InvalidUnitState && BaseObject.CheckEnum(addUnitState.CurrentEnum, (UInt32)otherProp.abilityProperty.If)) {
+					if (otherProp.abilityProperty.If != UnitState.NormalState && BaseObject.CheckEnum(addUnitState.CurrentEnum, (UInt32)otherProp.abilityProperty.If)) {
 						return otherProp;
 					}
 
-					if (otherProp.abilityProperty.If == UnitState.InvalidUnitState) {
+					if (otherProp.abilityProperty.If == UnitState.NormalState) {
 						return otherProp;
 					}
 				} else if (abilityProperty.Affects.Count > 0 || otherProp.abilityProperty.Affects.Count > 0) {

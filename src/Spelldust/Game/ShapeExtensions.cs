@@ -1,5 +1,6 @@
 using UnityEngine;
 using CynoNix.V1;
+using Vector2 = UnityEngine.Vector2;
 
 namespace Spelldust.Game
 {

@@ -2,13 +2,13 @@ using Google.Protobuf.Collections;
 using CynoNix.Spelldust.V1;
 using Spelldust.Configuration;
 using Spelldust.Game.Abilities;
-using Spelldust.Network;
 using Spelldust.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
+using Factory = Spelldust.Configuration.Factory;
 
 namespace Spelldust.Game
 {

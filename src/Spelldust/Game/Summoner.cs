@@ -3,12 +3,12 @@ using CynoNix.Spelldust.V1;
 using Spelldust.Configuration;
 using Spelldust.Game.Abilities;
 using Spelldust.Interfaces;
-using Spelldust.Network;
 using Spelldust.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Factory = Spelldust.Configuration.Factory;
 
 namespace Spelldust.Game
 {
@@ -247,7 +247,7 @@ namespace Spelldust.Game
 						var temp = canCast;
 						// Stunned or silenced blocks casting. The field is set directly, so the
 						// event is raised by hand only on change.
-						canCast = !CheckEnum(property.CurrentEnum, UnitStateType.Stunned) && !CheckEnum(property.CurrentEnum, UnitStateType.Silenced);
+						canCast = !CheckEnum(property.CurrentEnum, (uint)UnitStateFlags.Stunned) && !CheckEnum(property.CurrentEnum, (uint)UnitStateFlags.Silenced);
 						if (temp != canCast)
 						{
 							OnCanCastStatusChanged?.Invoke(canCast);

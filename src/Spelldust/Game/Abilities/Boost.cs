@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Spelldust.Utils;
-using Spelldust.Game.ObjectModel;
 using CynoNix.Spelldust.V1;
 
 namespace Spelldust.Game.Abilities
@@ -63,7 +62,7 @@ namespace Spelldust.Game.Abilities
 			}
 
 			// A Self target flag adds the parent as well, on top of any target found above.
-			if (BaseObject.CheckEnum(Internal.Target, (uint)MatchTarget.Self))
+			if (BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
 			{
 				AddTarget(parent);
 			}
@@ -79,7 +78,7 @@ namespace Spelldust.Game.Abilities
 		public override List<BaseObject> Evaluate(List<BaseObject> objects)
 		{
 			if(Targets.Count > 0 
-				&& (BaseObject.CheckEnum(Internal.Target, (uint)MatchTarget.Switch) || BaseObject.InRange(parent, Targets, GetGroundRange()))) 
+				&& (BaseObject.CheckEnum(Internal.Target, (uint)BaseObject.TargetEnum.Switch) || BaseObject.InRange(parent, Targets, GetGroundRange()))) 
 			{
 				return new List<BaseObject>(Targets);
 			}
@@ -110,7 +109,7 @@ namespace Spelldust.Game.Abilities
 					BaseObject bo = target;
 					// A target that no longer matches is swapped for the parent, but only when the
 					// ability may also target itself.
-					if (!BaseObject.MatchTarget(bo, parent, this) && BaseObject.CheckEnum(Internal.Target, (uint)MatchTarget.Self))
+					if (!BaseObject.MatchTarget(bo, parent, this) && BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
 					{
 						bo = parent;
 					}

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CynoNix.Spelldust.V1;
-using Spelldust.Game.ObjectModel;
 
 namespace Spelldust.Game.Abilities
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Spelldust.Game.ObjectModel;
 using Spelldust.Utils;
 using CynoNix.Spelldust.V1;
 using PropertyIdentifier = CynoNix.Spelldust.V1.PropertyIdentifier;
@@ -49,7 +48,7 @@ namespace Spelldust.Game.Abilities
 			// zero count as in range.
 			targetRange = GetAreaOfEffectGroundRange() ?? 0f;
 
-			if (Targets.Count > 0 && (BaseObject.CheckEnum(Internal.Target, (uint)MatchTarget.Switch) || BaseObject.InRange(parent, Targets, targetRange)))
+			if (Targets.Count > 0 && (BaseObject.CheckEnum(Internal.Target, (uint)BaseObject.TargetEnum.Switch) || BaseObject.InRange(parent, Targets, targetRange)))
 			{
 				return new List<BaseObject>(Targets);
 			}

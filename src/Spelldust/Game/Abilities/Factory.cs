@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Spelldust.Game;
-using Spelldust.Game.ObjectModel;
 
 using AbilityIdentifier = CynoNix.Spelldust.V1.AbilityIdentifier;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using Spelldust.Game.ObjectModel;
 using System.Collections.Generic;
 using PropertyIdentifier = CynoNix.Spelldust.V1.PropertyIdentifier;
 using CynoNix.Spelldust.V1;

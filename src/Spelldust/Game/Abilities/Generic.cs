@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Serilog;
-using Spelldust.Game.StateMachine;
 using UnityEngine;
 using Spelldust.Configuration;
-using Spelldust.Unity;
-using Spelldust.Unity.Units;
 using Spelldust.Utils;
 using Task = System.Threading.Tasks.Task;
 
@@ -105,7 +102,7 @@ namespace Spelldust.Game.Abilities
         public override void OnSpawn(List<BaseObject> objects)
         {
             // targetting self or area
-            if (BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.TargetType.Self))
+            if (BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
             {
                 AddTarget(parent);
             }
@@ -164,7 +161,7 @@ namespace Spelldust.Game.Abilities
             if (Targets.Count > 0 && !AoE)
             {
                 // target other than self, check if in ground range
-                if (BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.TargetType.Global) ||
+                if (BaseObject.CheckEnum(Internal.Target, (uint)BaseObject.TargetEnum.Global) ||
                     BaseObject.InRange(parent, Targets, GetGroundRange()))
                     return new List<BaseObject>(Targets);
             }
@@ -319,16 +316,16 @@ namespace Spelldust.Game.Abilities
                         }
                         // Percentage magnitudes combine Add with the Percentage flag; Absolute
                         // replaces the value instead of adding to it.
-                        Property.AggregationType aggregationType = Spelldust.Unity.Property.AggregationType.Add;
+                        Property.AggregationType aggregationType = Property.AggregationType.Add;
                         if (p.Magnitude == CynoNix.Spelldust.V1.Magnitude.Percentage)
                         {
                             aggregationType =
-                                Spelldust.Unity.Property.AggregationType.Add | Spelldust.Unity.Property.AggregationType
+                                Property.AggregationType.Add | Property.AggregationType
                                     .Percentage;
                         }
                         else if (p.Magnitude == CynoNix.Spelldust.V1.Magnitude.Absolute)
                         {
-                            aggregationType = Spelldust.Unity.Property.AggregationType.Absolute;
+                            aggregationType = Property.AggregationType.Absolute;
                         }
                         
                         unit.ApplyProperty(p, targetAbility, aggregationType, p.Ttl);
@@ -413,7 +410,7 @@ namespace Spelldust.Game.Abilities
                         BaseObject target = Targets[i];
                         // A self-targeting ability whose stored target no longer matches falls
                         // back to applying on its caster.
-                        if (!BaseObject.MatchTarget(target, parent, this) && BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.TargetType.Self))
+                        if (!BaseObject.MatchTarget(target, parent, this) && BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
                         {
                             target = parent;
                         }
@@ -461,16 +458,16 @@ namespace Spelldust.Game.Abilities
                                     }
                                 }
 
-                                Property.AggregationType aggregationType = Spelldust.Unity.Property.AggregationType.Add;
+                                Property.AggregationType aggregationType = Property.AggregationType.Add;
                                 if (p.Magnitude == CynoNix.Spelldust.V1.Magnitude.Percentage)
                                 {
                                     aggregationType =
-                                        Spelldust.Unity.Property.AggregationType.Add | Spelldust.Unity.Property.AggregationType
+                                        Property.AggregationType.Add | Property.AggregationType
                                             .Percentage;
                                 }
                                 else if (p.Magnitude == CynoNix.Spelldust.V1.Magnitude.Absolute)
                                 {
-                                    aggregationType = Spelldust.Unity.Property.AggregationType.Absolute;
+                                    aggregationType = Property.AggregationType.Absolute;
                                 }
                                 
                                 target.ApplyProperty(p, target2, aggregationType, p.Ttl);
@@ -554,7 +551,7 @@ namespace Spelldust.Game.Abilities
                 // Reads inArea again on every tick, so units that entered or left in between are
                 // respected.
                 List<BaseObject> obs = inArea;
-                if (BaseObject.CheckEnum(ability.Target, (uint)CynoNix.Spelldust.V1.TargetType.Self))
+                if (BaseObject.CheckEnum(ability.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
                 {
                     obs = new List<BaseObject> { parent };
                 }
@@ -613,16 +610,16 @@ namespace Spelldust.Game.Abilities
                                         }
                                     }
                                 }
-                                Property.AggregationType aggregationType = Spelldust.Unity.Property.AggregationType.Add;
+                                Property.AggregationType aggregationType = Property.AggregationType.Add;
                                 if (p.Magnitude == CynoNix.Spelldust.V1.Magnitude.Percentage)
                                 {
                                     aggregationType =
-                                        Spelldust.Unity.Property.AggregationType.Add | Spelldust.Unity.Property.AggregationType
+                                        Property.AggregationType.Add | Property.AggregationType
                                             .Percentage;
                                 }
                                 else if (p.Magnitude == CynoNix.Spelldust.V1.Magnitude.Absolute)
                                 {
-                                    aggregationType = Spelldust.Unity.Property.AggregationType.Absolute;
+                                    aggregationType = Property.AggregationType.Absolute;
                                 }
                                 
                                 unit.ApplyProperty(p, target, aggregationType, p.Ttl);

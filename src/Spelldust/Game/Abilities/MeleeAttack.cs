@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Serilog;
-using Spelldust.Unity;
-using Spelldust.Unity.Units;
 using Spelldust.Utils;
 using UnityEngine;
 
-using Debug = Spelldust.Unity.Debug;
 
 // ReSharper disable once CheckNamespace
 namespace Spelldust.Game.Abilities
@@ -47,9 +44,9 @@ namespace Spelldust.Game.Abilities
             if (Targets.Count > 0)
             {
                 // target other than self, check if in ground range, or emp
-                if (BaseObject.CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.TargetType.Global) ||
+                if (BaseObject.CheckEnum(Internal.Target, (uint)BaseObject.TargetEnum.Global) ||
                     BaseObject.InRange(parent, Targets, GetGroundRange()) ||
-                    (emp != null && BaseObject.CheckEnum(emp.CurrentEnum, (uint)CynoNix.Spelldust.V1.UnitStates.CantAct)))
+                    (emp != null && BaseObject.CheckEnum(emp.CurrentEnum, (uint)UnitStateFlags.CantAct)))
                 {
                     // targetting self, return current cast target
                     return new List<BaseObject>(Targets);

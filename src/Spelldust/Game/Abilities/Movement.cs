@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Serilog;
-using Spelldust.Game.StateMachine;
 using Spelldust.Interfaces;
 using RVO;
 using UnityEngine;
-using Spelldust.Unity;
-using Spelldust.Unity.Explosives;
-using Spelldust.Unity.Units;
 using Spelldust.Utils;
 using Task = System.Threading.Tasks.Task;
 using Vector2 = RVO.Vector2;
 
-using Debug = Spelldust.Unity.Debug;
 
 // ReSharper disable once CheckNamespace
 namespace Spelldust.Game.Abilities
@@ -147,7 +142,7 @@ namespace Spelldust.Game.Abilities
             {
                 Property emp = parent.FindProperty (CynoNix.Spelldust.V1.PropertyIdentifier.AddUnitState);
 
-                if (emp != null && BaseObject.CheckEnum(emp.CurrentEnum, (uint)CynoNix.Spelldust.V1.UnitStates.CantAct))
+                if (emp != null && BaseObject.CheckEnum(emp.CurrentEnum, (uint)UnitStateFlags.CantAct))
                 {
                     return new List<BaseObject>(Targets);
                 }

@@ -5,6 +5,7 @@ using System.Linq;
 using Serilog;
 using Spelldust.Interfaces;
 using UnityEngine;
+using static Spelldust.Game.BaseObject;
 
 namespace Spelldust.Game.Abilities
 {
@@ -20,7 +21,7 @@ namespace Spelldust.Game.Abilities
             Projectile NewProjectile(GameObject parent, Ability ability);
         }
 
-        public static Projectile.ProjectileAbstraction Abstraction;
+        public static Projectile.ProjectileAbstraction Abstraction = new DefaultProjectileAbstraction();
 
         public float speed = float.MaxValue;
         public float damage;
@@ -317,8 +318,8 @@ namespace Spelldust.Game.Abilities
             {
                 
                 Property addUnitStateToCheck = parent.FindProperty(PropertyIdentifier.AddUnitState, true, null);
-                if (CheckEnum(Internal.Target, (uint)AbilityTarget.Self) ||
-                    addUnitStateToCheck != null && CheckEnum(addUnitStateToCheck.CurrentEnum, (uint)UnitState.UnStateTaunted))
+                if (CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget) ||
+                    addUnitStateToCheck != null && CheckEnum(addUnitStateToCheck.CurrentEnum, (uint)UnitState.TauntedState))
                 {
                     return new List<BaseObject>(Targets);
                 }
@@ -423,7 +424,7 @@ namespace Spelldust.Game.Abilities
         {
             if (this.CanExecute())
             {
-                if (!CheckEnum(Internal.Target, (uint)AbilityTarget.Self))
+                if (!CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
                 {
                     for (var i = Targets.Count - 1; i >= 0; --i)
                     {
@@ -535,7 +536,7 @@ namespace Spelldust.Game.Abilities
                             this.OnHit?.Invoke(target);
                         });
 
-                    this.OnDidDoDamage?.Invoke((BaseObject)this);
+                    this.OnDidDoDamage?.Invoke(this);
                     projecthitTime = UnityEngine.Time.realtimeSinceStartup;
                 }
             }));

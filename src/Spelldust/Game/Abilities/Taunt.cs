@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using CynoNix.Spelldust.V1;
 using UnityEngine;
+using static Spelldust.Game.BaseObject;
 
 namespace Spelldust.Game.Abilities
 {
@@ -22,7 +23,7 @@ namespace Spelldust.Game.Abilities
         protected Property tauntProp = new Property(new CynoNix.Spelldust.V1.Property
         {
             Identifier = PropertyIdentifier.AddUnitState,
-            Levels = { (new CynoNix.Spelldust.V1.Value { Enum = (uint)UnitState.UnStateTaunted }) }
+            Levels = { (new CynoNix.Spelldust.V1.Value { Enum = (uint)UnitState.TauntedState }) }
         });
 
         static Taunt()
@@ -91,7 +92,7 @@ namespace Spelldust.Game.Abilities
                     continue;
                 }
 
-                if (!(CheckEnum(Internal.Target, (uint)AbilityTarget.Self) || InView(newTarget, this.parent)))
+                if (!(CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget) || InView(newTarget, this.parent)))
                 {
                     continue;
                 }
