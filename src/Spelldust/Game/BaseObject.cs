@@ -126,6 +126,8 @@ namespace Spelldust.Game
         public virtual void OnSpawn()
         {
             matchInstance.Register(this);
+            // The owner lets its fire burn from the spawn on.
+            abilities.OfType<Fire>().ToList().ForEach(fire => fire.ShouldRun = true);
             var objects = matchInstance.AllObjects.Values.ToList();
             foreach (var ability in abilities.ToList())
             {
@@ -363,8 +365,8 @@ namespace Spelldust.Game
 
         /// <summary>
         /// Matches the Targets flags: SelfTarget for the caster itself; otherwise the target's
-        /// side (friendly or hostile, or damaged of either) and kind (summoner or minion). A
-        /// group with no flag set does not restrict.
+        /// side (friendly or hostile, or damaged of either) and kind (summoner or minion; other
+        /// objects such as spells are neither). A group with no flag set does not restrict.
         /// </summary>
         public static bool MatchTarget(BaseObject target, BaseObject caster, uint flags)
         {
@@ -380,7 +382,8 @@ namespace Spelldust.Game
                 ? CheckEnum(flags, (uint)Targets.HostileTarget) || damaged && CheckEnum(flags, (uint)Targets.HostileDamagedTarget)
                 : CheckEnum(flags, (uint)Targets.FriendlyTarget) || damaged && CheckEnum(flags, (uint)Targets.FriendlyDamagedTarget));
             bool kind = !CheckEnum(flags, (uint)(Targets.SummonerTarget | Targets.MinionTarget))
-                || CheckEnum(flags, (uint)(target.IsSummoner ? Targets.SummonerTarget : Targets.MinionTarget));
+                || target.IsSummoner && CheckEnum(flags, (uint)Targets.SummonerTarget)
+                || target.IsMinion && CheckEnum(flags, (uint)Targets.MinionTarget);
             return side && kind;
         }
 
