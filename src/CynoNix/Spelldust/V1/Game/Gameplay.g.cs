@@ -27,44 +27,52 @@ namespace CynoNix.Spelldust.V1.Game {
             "CipHcmFuZFBpa2UvU3BlbGxkdXN0L3YxL0dhbWUvR2FtZXBsYXkucHJvdG8S",
             "G0dyYW5kUGlrZS5TcGVsbGR1c3QudjEuR2FtZRo4R3JhbmRQaWtlL1NwZWxs",
             "ZHVzdC92MS9Db25maWd1cmF0aW9uL0NvbmZpZ3VyYXRpb24ucHJvdG8aLkdy",
-            "YW5kUGlrZS9TcGVsbGR1c3QvdjEvU3RvcmUvSW5HYW1lU3RvcmUucHJvdG8i",
-            "BwoFTWF0Y2giZAoRRW5kR2FtZVN0YXRpc3RpY3MaTwoKU3RhdGlzdGljcxIV",
-            "Cg1zcGF3bmVkTWluaW9uGAEgASgNEhYKDnNwYXduZWRFZmZlY3RzGAIgASgN",
-            "EhIKCmRhbWFnZURvbmUYAyABKAIiBgoEQ2FyZCK9AwoEU3luYxq0AwoEVW5p",
-            "dBJaChVzdW1tb25lckNvbmZpZ3VyYXRpb24YASABKAsyOy5HcmFuZFBpa2Uu",
-            "U3BlbGxkdXN0LnYxLkNvbmZpZ3VyYXRpb24uU3VtbW9uZXJDb25maWd1cmF0",
-            "aW9uElIKEWNhcmRDb25maWd1cmF0aW9uGAIgASgLMjcuR3JhbmRQaWtlLlNw",
-            "ZWxsZHVzdC52MS5Db25maWd1cmF0aW9uLkNhcmRDb25maWd1cmF0aW9uEkQK",
-            "B3RhcmdldHMYAyADKAsyMy5HcmFuZFBpa2UuU3BlbGxkdXN0LnYxLkdhbWUu",
-            "U3luYy5Vbml0LlRhcmdldHNFbnRyeRJQCg1hY3RpdmVBYmlsaXR5GAQgAygL",
-            "MjkuR3JhbmRQaWtlLlNwZWxsZHVzdC52MS5HYW1lLlN5bmMuVW5pdC5BY3Rp",
-            "dmVBYmlsaXR5RW50cnkaLgoMVGFyZ2V0c0VudHJ5EgsKA2tleRgBIAEoDRIN",
-            "CgV2YWx1ZRgCIAEoDDoCOAEaNAoSQWN0aXZlQWJpbGl0eUVudHJ5EgsKA2tl",
-            "eRgBIAEoDRINCgV2YWx1ZRgCIAEoCDoCOAEiBQoDRW5kIg0KC0RyYXdOZXdD",
-            "YXJkIg0KC0luaXRpYWxIYW5kIiAKC1N5bmNSZXF1ZXN0EhEKCXN5bmNHdWlk",
-            "cxgBIAMoDCLLAwoJTWF0Y2hEYXRhEgoKAmlkGAcgASgMEhAKCHN1bW1vbmVy",
-            "GAEgASgMEhEKCXRpbWVzdGFtcBgCIAEoAxITCgtmcmFtZW51bWJlchgKIAEo",
-            "AxIxCgRjYXJkGAMgASgLMiEuR3JhbmRQaWtlLlNwZWxsZHVzdC52MS5HYW1l",
-            "LkNhcmRIABIUCgpjbGlja19ndWlkGAQgASgMSAASMQoEc3luYxgFIAEoCzIh",
-            "LkdyYW5kUGlrZS5TcGVsbGR1c3QudjEuR2FtZS5TeW5jSAASLwoDZW5kGAYg",
-            "ASgLMiAuR3JhbmRQaWtlLlNwZWxsZHVzdC52MS5HYW1lLkVuZEgAEjwKCG5l",
-            "d19jYXJkGAggASgLMiguR3JhbmRQaWtlLlNwZWxsZHVzdC52MS5HYW1lLkRy",
-            "YXdOZXdDYXJkSAASQAoMaW5pdGlhbF9oYW5kGAkgASgLMiguR3JhbmRQaWtl",
-            "LlNwZWxsZHVzdC52MS5HYW1lLkluaXRpYWxIYW5kSAASQAoMc3luY19yZXF1",
-            "ZXN0GAsgASgLMiguR3JhbmRQaWtlLlNwZWxsZHVzdC52MS5HYW1lLlN5bmNS",
-            "ZXF1ZXN0SABCCQoHY29tbWFuZCJJCgxJbkdhbWVSZXdhcmQSOQoFaXRlbXMY",
-            "ASADKAsyKi5HcmFuZFBpa2UuU3BlbGxkdXN0LnYxLlN0b3JlLlNwZWNpZmlj",
-            "SXRlbWIGcHJvdG8z"));
+            "YW5kUGlrZS9TcGVsbGR1c3QvdjEvU3RvcmUvSW5HYW1lU3RvcmUucHJvdG8a",
+            "IkdyYW5kUGlrZS9TcGVsbGR1c3QvdjEvQ2FyZHMucHJvdG8aGUdyYW5kUGlr",
+            "ZS92MS9Db21tb24ucHJvdG8iBwoFTWF0Y2giZAoRRW5kR2FtZVN0YXRpc3Rp",
+            "Y3MaTwoKU3RhdGlzdGljcxIVCg1zcGF3bmVkTWluaW9uGAEgASgNEhYKDnNw",
+            "YXduZWRFZmZlY3RzGAIgASgNEhIKCmRhbWFnZURvbmUYAyABKAIiawoEQ2Fy",
+            "ZBIqCgRjYXN0GAEgASgLMhwuR3JhbmRQaWtlLlNwZWxsZHVzdC52MS5DYXJk",
+            "EicKCHBvc2l0aW9uGAIgASgLMhUuR3JhbmRQaWtlLnYxLlZlY3RvcjMSDgoG",
+            "dGFyZ2V0GAMgASgMIoIECgRTeW5jEjUKBXVuaXRzGAEgAygLMiYuR3JhbmRQ",
+            "aWtlLlNwZWxsZHVzdC52MS5HYW1lLlN5bmMuVW5pdBrCAwoEVW5pdBJaChVz",
+            "dW1tb25lckNvbmZpZ3VyYXRpb24YASABKAsyOy5HcmFuZFBpa2UuU3BlbGxk",
+            "dXN0LnYxLkNvbmZpZ3VyYXRpb24uU3VtbW9uZXJDb25maWd1cmF0aW9uElIK",
+            "EWNhcmRDb25maWd1cmF0aW9uGAIgASgLMjcuR3JhbmRQaWtlLlNwZWxsZHVz",
+            "dC52MS5Db25maWd1cmF0aW9uLkNhcmRDb25maWd1cmF0aW9uEkQKB3Rhcmdl",
+            "dHMYAyADKAsyMy5HcmFuZFBpa2UuU3BlbGxkdXN0LnYxLkdhbWUuU3luYy5V",
+            "bml0LlRhcmdldHNFbnRyeRJQCg1hY3RpdmVBYmlsaXR5GAQgAygLMjkuR3Jh",
+            "bmRQaWtlLlNwZWxsZHVzdC52MS5HYW1lLlN5bmMuVW5pdC5BY3RpdmVBYmls",
+            "aXR5RW50cnkSDAoEZ3VpZBgFIAEoDBouCgxUYXJnZXRzRW50cnkSCwoDa2V5",
+            "GAEgASgNEg0KBXZhbHVlGAIgASgMOgI4ARo0ChJBY3RpdmVBYmlsaXR5RW50",
+            "cnkSCwoDa2V5GAEgASgNEg0KBXZhbHVlGAIgASgIOgI4ASIVCgNFbmQSDgoG",
+            "d2lubmVyGAEgASgMImsKC0RyYXdOZXdDYXJkEi0KB29sZENhcmQYASABKAsy",
+            "HC5HcmFuZFBpa2UuU3BlbGxkdXN0LnYxLkNhcmQSLQoHbmV3Q2FyZBgCIAEo",
+            "CzIcLkdyYW5kUGlrZS5TcGVsbGR1c3QudjEuQ2FyZCI6CgtJbml0aWFsSGFu",
+            "ZBIrCgVjYXJkcxgBIAMoCzIcLkdyYW5kUGlrZS5TcGVsbGR1c3QudjEuQ2Fy",
+            "ZCIgCgtTeW5jUmVxdWVzdBIRCglzeW5jR3VpZHMYASADKAwiywMKCU1hdGNo",
+            "RGF0YRIKCgJpZBgHIAEoDBIQCghzdW1tb25lchgBIAEoDBIRCgl0aW1lc3Rh",
+            "bXAYAiABKAMSEwoLZnJhbWVudW1iZXIYCiABKAMSMQoEY2FyZBgDIAEoCzIh",
+            "LkdyYW5kUGlrZS5TcGVsbGR1c3QudjEuR2FtZS5DYXJkSAASFAoKY2xpY2tf",
+            "Z3VpZBgEIAEoDEgAEjEKBHN5bmMYBSABKAsyIS5HcmFuZFBpa2UuU3BlbGxk",
+            "dXN0LnYxLkdhbWUuU3luY0gAEi8KA2VuZBgGIAEoCzIgLkdyYW5kUGlrZS5T",
+            "cGVsbGR1c3QudjEuR2FtZS5FbmRIABI8CghuZXdfY2FyZBgIIAEoCzIoLkdy",
+            "YW5kUGlrZS5TcGVsbGR1c3QudjEuR2FtZS5EcmF3TmV3Q2FyZEgAEkAKDGlu",
+            "aXRpYWxfaGFuZBgJIAEoCzIoLkdyYW5kUGlrZS5TcGVsbGR1c3QudjEuR2Ft",
+            "ZS5Jbml0aWFsSGFuZEgAEkAKDHN5bmNfcmVxdWVzdBgLIAEoCzIoLkdyYW5k",
+            "UGlrZS5TcGVsbGR1c3QudjEuR2FtZS5TeW5jUmVxdWVzdEgAQgkKB2NvbW1h",
+            "bmQiSQoMSW5HYW1lUmV3YXJkEjkKBWl0ZW1zGAEgAygLMiouR3JhbmRQaWtl",
+            "LlNwZWxsZHVzdC52MS5TdG9yZS5TcGVjaWZpY0l0ZW1iBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::CynoNix.Spelldust.V1.Configuration.ConfigurationReflection.Descriptor, global::CynoNix.Spelldust.V1.Store.InGameStoreReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::CynoNix.Spelldust.V1.Configuration.ConfigurationReflection.Descriptor, global::CynoNix.Spelldust.V1.Store.InGameStoreReflection.Descriptor, global::CynoNix.Spelldust.V1.CardsReflection.Descriptor, global::CynoNix.V1.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Match), global::CynoNix.Spelldust.V1.Game.Match.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.EndGameStatistics), global::CynoNix.Spelldust.V1.Game.EndGameStatistics.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.EndGameStatistics.Types.Statistics), global::CynoNix.Spelldust.V1.Game.EndGameStatistics.Types.Statistics.Parser, new[]{ "SpawnedMinion", "SpawnedEffects", "DamageDone" }, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Card), global::CynoNix.Spelldust.V1.Game.Card.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Sync), global::CynoNix.Spelldust.V1.Game.Sync.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit), global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit.Parser, new[]{ "SummonerConfiguration", "CardConfiguration", "Targets", "ActiveAbility" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.End), global::CynoNix.Spelldust.V1.Game.End.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.DrawNewCard), global::CynoNix.Spelldust.V1.Game.DrawNewCard.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.InitialHand), global::CynoNix.Spelldust.V1.Game.InitialHand.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Card), global::CynoNix.Spelldust.V1.Game.Card.Parser, new[]{ "Cast", "Position", "Target" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Sync), global::CynoNix.Spelldust.V1.Game.Sync.Parser, new[]{ "Units" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit), global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit.Parser, new[]{ "SummonerConfiguration", "CardConfiguration", "Targets", "ActiveAbility", "Guid" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.End), global::CynoNix.Spelldust.V1.Game.End.Parser, new[]{ "Winner" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.DrawNewCard), global::CynoNix.Spelldust.V1.Game.DrawNewCard.Parser, new[]{ "OldCard", "NewCard" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.InitialHand), global::CynoNix.Spelldust.V1.Game.InitialHand.Parser, new[]{ "Cards" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.SyncRequest), global::CynoNix.Spelldust.V1.Game.SyncRequest.Parser, new[]{ "SyncGuids" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.MatchData), global::CynoNix.Spelldust.V1.Game.MatchData.Parser, new[]{ "Id", "Summoner", "Timestamp", "Framenumber", "Card", "ClickGuid", "Sync", "End", "NewCard", "InitialHand", "SyncRequest" }, new[]{ "Command" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Game.InGameReward), global::CynoNix.Spelldust.V1.Game.InGameReward.Parser, new[]{ "Items" }, null, null, null, null)
@@ -711,6 +719,9 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Card(Card other) : this() {
+      cast_ = other.cast_ != null ? other.cast_.Clone() : null;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      target_ = other.target_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -718,6 +729,42 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Card Clone() {
       return new Card(this);
+    }
+
+    /// <summary>Field number for the "cast" field.</summary>
+    public const int CastFieldNumber = 1;
+    private global::CynoNix.Spelldust.V1.Card cast_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::CynoNix.Spelldust.V1.Card Cast {
+      get { return cast_; }
+      set {
+        cast_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "position" field.</summary>
+    public const int PositionFieldNumber = 2;
+    private global::CynoNix.V1.Vector3 position_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::CynoNix.V1.Vector3 Position {
+      get { return position_; }
+      set {
+        position_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "target" field.</summary>
+    public const int TargetFieldNumber = 3;
+    private pb::ByteString target_ = pb::ByteString.Empty;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString Target {
+      get { return target_; }
+      set {
+        target_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -735,6 +782,9 @@ namespace CynoNix.Spelldust.V1.Game {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Cast, other.Cast)) return false;
+      if (!object.Equals(Position, other.Position)) return false;
+      if (Target != other.Target) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -742,6 +792,9 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (cast_ != null) hash ^= Cast.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (Target.Length != 0) hash ^= Target.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -760,6 +813,18 @@ namespace CynoNix.Spelldust.V1.Game {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (cast_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Cast);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Position);
+      }
+      if (Target.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteBytes(Target);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -770,6 +835,18 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (cast_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Cast);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Position);
+      }
+      if (Target.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteBytes(Target);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -780,6 +857,15 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (cast_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Cast);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (Target.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Target);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -791,6 +877,21 @@ namespace CynoNix.Spelldust.V1.Game {
     public void MergeFrom(Card other) {
       if (other == null) {
         return;
+      }
+      if (other.cast_ != null) {
+        if (cast_ == null) {
+          Cast = new global::CynoNix.Spelldust.V1.Card();
+        }
+        Cast.MergeFrom(other.Cast);
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::CynoNix.V1.Vector3();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      if (other.Target.Length != 0) {
+        Target = other.Target;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -811,6 +912,24 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (cast_ == null) {
+              Cast = new global::CynoNix.Spelldust.V1.Card();
+            }
+            input.ReadMessage(Cast);
+            break;
+          }
+          case 18: {
+            if (position_ == null) {
+              Position = new global::CynoNix.V1.Vector3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 26: {
+            Target = input.ReadBytes();
+            break;
+          }
         }
       }
     #endif
@@ -830,6 +949,24 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (cast_ == null) {
+              Cast = new global::CynoNix.Spelldust.V1.Card();
+            }
+            input.ReadMessage(Cast);
+            break;
+          }
+          case 18: {
+            if (position_ == null) {
+              Position = new global::CynoNix.V1.Vector3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 26: {
+            Target = input.ReadBytes();
+            break;
+          }
         }
       }
     }
@@ -872,6 +1009,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Sync(Sync other) : this() {
+      units_ = other.units_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -879,6 +1017,17 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Sync Clone() {
       return new Sync(this);
+    }
+
+    /// <summary>Field number for the "units" field.</summary>
+    public const int UnitsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit> _repeated_units_codec
+        = pb::FieldCodec.ForMessage(10, global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit.Parser);
+    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit> units_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Game.Sync.Types.Unit> Units {
+      get { return units_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -896,6 +1045,7 @@ namespace CynoNix.Spelldust.V1.Game {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if(!units_.Equals(other.units_)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -903,6 +1053,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      hash ^= units_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -921,6 +1072,7 @@ namespace CynoNix.Spelldust.V1.Game {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      units_.WriteTo(output, _repeated_units_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -931,6 +1083,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      units_.WriteTo(ref output, _repeated_units_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -941,6 +1094,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      size += units_.CalculateSize(_repeated_units_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -953,6 +1107,7 @@ namespace CynoNix.Spelldust.V1.Game {
       if (other == null) {
         return;
       }
+      units_.Add(other.units_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -972,6 +1127,10 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            units_.AddEntriesFrom(input, _repeated_units_codec);
+            break;
+          }
         }
       }
     #endif
@@ -991,6 +1150,10 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            units_.AddEntriesFrom(ref input, _repeated_units_codec);
+            break;
+          }
         }
       }
     }
@@ -1040,6 +1203,7 @@ namespace CynoNix.Spelldust.V1.Game {
           cardConfiguration_ = other.cardConfiguration_ != null ? other.cardConfiguration_.Clone() : null;
           targets_ = other.targets_.Clone();
           activeAbility_ = other.activeAbility_.Clone();
+          guid_ = other.guid_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -1095,6 +1259,18 @@ namespace CynoNix.Spelldust.V1.Game {
           get { return activeAbility_; }
         }
 
+        /// <summary>Field number for the "guid" field.</summary>
+        public const int GuidFieldNumber = 5;
+        private pb::ByteString guid_ = pb::ByteString.Empty;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pb::ByteString Guid {
+          get { return guid_; }
+          set {
+            guid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override bool Equals(object other) {
@@ -1114,6 +1290,7 @@ namespace CynoNix.Spelldust.V1.Game {
           if (!object.Equals(CardConfiguration, other.CardConfiguration)) return false;
           if (!Targets.Equals(other.Targets)) return false;
           if (!ActiveAbility.Equals(other.ActiveAbility)) return false;
+          if (Guid != other.Guid) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -1125,6 +1302,7 @@ namespace CynoNix.Spelldust.V1.Game {
           if (cardConfiguration_ != null) hash ^= CardConfiguration.GetHashCode();
           hash ^= Targets.GetHashCode();
           hash ^= ActiveAbility.GetHashCode();
+          if (Guid.Length != 0) hash ^= Guid.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1153,6 +1331,10 @@ namespace CynoNix.Spelldust.V1.Game {
           }
           targets_.WriteTo(output, _map_targets_codec);
           activeAbility_.WriteTo(output, _map_activeAbility_codec);
+          if (Guid.Length != 0) {
+            output.WriteRawTag(42);
+            output.WriteBytes(Guid);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -1173,6 +1355,10 @@ namespace CynoNix.Spelldust.V1.Game {
           }
           targets_.WriteTo(ref output, _map_targets_codec);
           activeAbility_.WriteTo(ref output, _map_activeAbility_codec);
+          if (Guid.Length != 0) {
+            output.WriteRawTag(42);
+            output.WriteBytes(Guid);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -1191,6 +1377,9 @@ namespace CynoNix.Spelldust.V1.Game {
           }
           size += targets_.CalculateSize(_map_targets_codec);
           size += activeAbility_.CalculateSize(_map_activeAbility_codec);
+          if (Guid.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeBytesSize(Guid);
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -1217,6 +1406,9 @@ namespace CynoNix.Spelldust.V1.Game {
           }
           targets_.MergeFrom(other.targets_);
           activeAbility_.MergeFrom(other.activeAbility_);
+          if (other.Guid.Length != 0) {
+            Guid = other.Guid;
+          }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
@@ -1258,6 +1450,10 @@ namespace CynoNix.Spelldust.V1.Game {
                 activeAbility_.AddEntriesFrom(input, _map_activeAbility_codec);
                 break;
               }
+              case 42: {
+                Guid = input.ReadBytes();
+                break;
+              }
             }
           }
         #endif
@@ -1297,6 +1493,10 @@ namespace CynoNix.Spelldust.V1.Game {
               }
               case 34: {
                 activeAbility_.AddEntriesFrom(ref input, _map_activeAbility_codec);
+                break;
+              }
+              case 42: {
+                Guid = input.ReadBytes();
                 break;
               }
             }
@@ -1346,6 +1546,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public End(End other) : this() {
+      winner_ = other.winner_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1353,6 +1554,18 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public End Clone() {
       return new End(this);
+    }
+
+    /// <summary>Field number for the "winner" field.</summary>
+    public const int WinnerFieldNumber = 1;
+    private pb::ByteString winner_ = pb::ByteString.Empty;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString Winner {
+      get { return winner_; }
+      set {
+        winner_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1370,6 +1583,7 @@ namespace CynoNix.Spelldust.V1.Game {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Winner != other.Winner) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1377,6 +1591,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (Winner.Length != 0) hash ^= Winner.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1395,6 +1610,10 @@ namespace CynoNix.Spelldust.V1.Game {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (Winner.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteBytes(Winner);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1405,6 +1624,10 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Winner.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteBytes(Winner);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1415,6 +1638,9 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (Winner.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Winner);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1426,6 +1652,9 @@ namespace CynoNix.Spelldust.V1.Game {
     public void MergeFrom(End other) {
       if (other == null) {
         return;
+      }
+      if (other.Winner.Length != 0) {
+        Winner = other.Winner;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1446,6 +1675,10 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            Winner = input.ReadBytes();
+            break;
+          }
         }
       }
     #endif
@@ -1465,6 +1698,10 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            Winner = input.ReadBytes();
+            break;
+          }
         }
       }
     }
@@ -1507,6 +1744,8 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public DrawNewCard(DrawNewCard other) : this() {
+      oldCard_ = other.oldCard_ != null ? other.oldCard_.Clone() : null;
+      newCard_ = other.newCard_ != null ? other.newCard_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1514,6 +1753,30 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public DrawNewCard Clone() {
       return new DrawNewCard(this);
+    }
+
+    /// <summary>Field number for the "oldCard" field.</summary>
+    public const int OldCardFieldNumber = 1;
+    private global::CynoNix.Spelldust.V1.Card oldCard_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::CynoNix.Spelldust.V1.Card OldCard {
+      get { return oldCard_; }
+      set {
+        oldCard_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "newCard" field.</summary>
+    public const int NewCardFieldNumber = 2;
+    private global::CynoNix.Spelldust.V1.Card newCard_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::CynoNix.Spelldust.V1.Card NewCard {
+      get { return newCard_; }
+      set {
+        newCard_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1531,6 +1794,8 @@ namespace CynoNix.Spelldust.V1.Game {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(OldCard, other.OldCard)) return false;
+      if (!object.Equals(NewCard, other.NewCard)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1538,6 +1803,8 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (oldCard_ != null) hash ^= OldCard.GetHashCode();
+      if (newCard_ != null) hash ^= NewCard.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1556,6 +1823,14 @@ namespace CynoNix.Spelldust.V1.Game {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (oldCard_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(OldCard);
+      }
+      if (newCard_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(NewCard);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1566,6 +1841,14 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (oldCard_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(OldCard);
+      }
+      if (newCard_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(NewCard);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1576,6 +1859,12 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (oldCard_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(OldCard);
+      }
+      if (newCard_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(NewCard);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1587,6 +1876,18 @@ namespace CynoNix.Spelldust.V1.Game {
     public void MergeFrom(DrawNewCard other) {
       if (other == null) {
         return;
+      }
+      if (other.oldCard_ != null) {
+        if (oldCard_ == null) {
+          OldCard = new global::CynoNix.Spelldust.V1.Card();
+        }
+        OldCard.MergeFrom(other.OldCard);
+      }
+      if (other.newCard_ != null) {
+        if (newCard_ == null) {
+          NewCard = new global::CynoNix.Spelldust.V1.Card();
+        }
+        NewCard.MergeFrom(other.NewCard);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1607,6 +1908,20 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (oldCard_ == null) {
+              OldCard = new global::CynoNix.Spelldust.V1.Card();
+            }
+            input.ReadMessage(OldCard);
+            break;
+          }
+          case 18: {
+            if (newCard_ == null) {
+              NewCard = new global::CynoNix.Spelldust.V1.Card();
+            }
+            input.ReadMessage(NewCard);
+            break;
+          }
         }
       }
     #endif
@@ -1626,6 +1941,20 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (oldCard_ == null) {
+              OldCard = new global::CynoNix.Spelldust.V1.Card();
+            }
+            input.ReadMessage(OldCard);
+            break;
+          }
+          case 18: {
+            if (newCard_ == null) {
+              NewCard = new global::CynoNix.Spelldust.V1.Card();
+            }
+            input.ReadMessage(NewCard);
+            break;
+          }
         }
       }
     }
@@ -1668,6 +1997,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public InitialHand(InitialHand other) : this() {
+      cards_ = other.cards_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1675,6 +2005,17 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public InitialHand Clone() {
       return new InitialHand(this);
+    }
+
+    /// <summary>Field number for the "cards" field.</summary>
+    public const int CardsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::CynoNix.Spelldust.V1.Card> _repeated_cards_codec
+        = pb::FieldCodec.ForMessage(10, global::CynoNix.Spelldust.V1.Card.Parser);
+    private readonly pbc::RepeatedField<global::CynoNix.Spelldust.V1.Card> cards_ = new pbc::RepeatedField<global::CynoNix.Spelldust.V1.Card>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::CynoNix.Spelldust.V1.Card> Cards {
+      get { return cards_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1692,6 +2033,7 @@ namespace CynoNix.Spelldust.V1.Game {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if(!cards_.Equals(other.cards_)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1699,6 +2041,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      hash ^= cards_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1717,6 +2060,7 @@ namespace CynoNix.Spelldust.V1.Game {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      cards_.WriteTo(output, _repeated_cards_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1727,6 +2071,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      cards_.WriteTo(ref output, _repeated_cards_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1737,6 +2082,7 @@ namespace CynoNix.Spelldust.V1.Game {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      size += cards_.CalculateSize(_repeated_cards_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1749,6 +2095,7 @@ namespace CynoNix.Spelldust.V1.Game {
       if (other == null) {
         return;
       }
+      cards_.Add(other.cards_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -1768,6 +2115,10 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            cards_.AddEntriesFrom(input, _repeated_cards_codec);
+            break;
+          }
         }
       }
     #endif
@@ -1787,6 +2138,10 @@ namespace CynoNix.Spelldust.V1.Game {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            cards_.AddEntriesFrom(ref input, _repeated_cards_codec);
+            break;
+          }
         }
       }
     }

@@ -25,19 +25,22 @@ namespace CynoNix.Spelldust.V1.Rpc {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CilHcmFuZFBpa2UvU3BlbGxkdXN0L3YxL1JwYy9NZXNzYWdlcy5wcm90bxIa",
-            "R3JhbmRQaWtlLlNwZWxsZHVzdC52MS5ScGMiDQoLSW5pdFJlcXVlc3QiDgoM",
-            "SW5pdFJlc3BvbnNlIg4KDFJlYWR5TWVzc2FnZSINCgtQaW5nUmVxdWVzdCIO",
-            "CgxQaW5nUmVzcG9uc2UiEgoQTWF0Y2hEYXRhTWVzc2FnZSISChBDdXN0b21S",
-            "cGNSZXF1ZXN0IhMKEUN1c3RvbVJwY1Jlc3BvbnNlYgZwcm90bzM="));
+            "R3JhbmRQaWtlLlNwZWxsZHVzdC52MS5ScGMaKkdyYW5kUGlrZS9TcGVsbGR1",
+            "c3QvdjEvR2FtZS9HYW1lcGxheS5wcm90byINCgtJbml0UmVxdWVzdCIOCgxJ",
+            "bml0UmVzcG9uc2UiDgoMUmVhZHlNZXNzYWdlIg0KC1BpbmdSZXF1ZXN0Ig4K",
+            "DFBpbmdSZXNwb25zZSJNChBNYXRjaERhdGFNZXNzYWdlEjkKCW1hdGNoRGF0",
+            "YRgBIAEoCzImLkdyYW5kUGlrZS5TcGVsbGR1c3QudjEuR2FtZS5NYXRjaERh",
+            "dGEiEgoQQ3VzdG9tUnBjUmVxdWVzdCITChFDdXN0b21ScGNSZXNwb25zZWIG",
+            "cHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
+          new pbr::FileDescriptor[] { global::CynoNix.Spelldust.V1.Game.GameplayReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.InitRequest), global::CynoNix.Spelldust.V1.Rpc.InitRequest.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.InitResponse), global::CynoNix.Spelldust.V1.Rpc.InitResponse.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.ReadyMessage), global::CynoNix.Spelldust.V1.Rpc.ReadyMessage.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.PingRequest), global::CynoNix.Spelldust.V1.Rpc.PingRequest.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.PingResponse), global::CynoNix.Spelldust.V1.Rpc.PingResponse.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.MatchDataMessage), global::CynoNix.Spelldust.V1.Rpc.MatchDataMessage.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.MatchDataMessage), global::CynoNix.Spelldust.V1.Rpc.MatchDataMessage.Parser, new[]{ "MatchData" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.CustomRpcRequest), global::CynoNix.Spelldust.V1.Rpc.CustomRpcRequest.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CynoNix.Spelldust.V1.Rpc.CustomRpcResponse), global::CynoNix.Spelldust.V1.Rpc.CustomRpcResponse.Parser, null, null, null, null, null)
           }));
@@ -886,6 +889,7 @@ namespace CynoNix.Spelldust.V1.Rpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public MatchDataMessage(MatchDataMessage other) : this() {
+      matchData_ = other.matchData_ != null ? other.matchData_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -893,6 +897,18 @@ namespace CynoNix.Spelldust.V1.Rpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public MatchDataMessage Clone() {
       return new MatchDataMessage(this);
+    }
+
+    /// <summary>Field number for the "matchData" field.</summary>
+    public const int MatchDataFieldNumber = 1;
+    private global::CynoNix.Spelldust.V1.Game.MatchData matchData_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::CynoNix.Spelldust.V1.Game.MatchData MatchData {
+      get { return matchData_; }
+      set {
+        matchData_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -910,6 +926,7 @@ namespace CynoNix.Spelldust.V1.Rpc {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(MatchData, other.MatchData)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -917,6 +934,7 @@ namespace CynoNix.Spelldust.V1.Rpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (matchData_ != null) hash ^= MatchData.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -935,6 +953,10 @@ namespace CynoNix.Spelldust.V1.Rpc {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (matchData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(MatchData);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -945,6 +967,10 @@ namespace CynoNix.Spelldust.V1.Rpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (matchData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(MatchData);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -955,6 +981,9 @@ namespace CynoNix.Spelldust.V1.Rpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (matchData_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(MatchData);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -966,6 +995,12 @@ namespace CynoNix.Spelldust.V1.Rpc {
     public void MergeFrom(MatchDataMessage other) {
       if (other == null) {
         return;
+      }
+      if (other.matchData_ != null) {
+        if (matchData_ == null) {
+          MatchData = new global::CynoNix.Spelldust.V1.Game.MatchData();
+        }
+        MatchData.MergeFrom(other.MatchData);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -986,6 +1021,13 @@ namespace CynoNix.Spelldust.V1.Rpc {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (matchData_ == null) {
+              MatchData = new global::CynoNix.Spelldust.V1.Game.MatchData();
+            }
+            input.ReadMessage(MatchData);
+            break;
+          }
         }
       }
     #endif
@@ -1005,6 +1047,13 @@ namespace CynoNix.Spelldust.V1.Rpc {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (matchData_ == null) {
+              MatchData = new global::CynoNix.Spelldust.V1.Game.MatchData();
+            }
+            input.ReadMessage(MatchData);
+            break;
+          }
         }
       }
     }
