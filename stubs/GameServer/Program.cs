@@ -202,7 +202,7 @@ namespace GameServer
             Thread.Sleep(Timeout.Infinite);
         }
 
-        private static void ListenTcp(int port)
+        public static void ListenTcp(int port)
         {
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
@@ -238,7 +238,7 @@ namespace GameServer
             socket.Close();
         }
 
-        private static void ListenWss(int port)
+        public static void ListenWss(int port)
         {
             var request = new CertificateRequest("CN=localhost", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             var server = new WebSocketServer(IPAddress.Loopback, port, true);

@@ -75,7 +75,7 @@ namespace Spelldust.Game.Match
             OnMatchStart?.Invoke(this);
         }
 
-        private void EndMatch(Summoner winner)
+        public void EndMatch(Summoner winner)
         {
             if (IsMatchOver)
             {
@@ -180,6 +180,13 @@ namespace Spelldust.Game.Match
         }
 
         /// <summary>
+        /// A summoner's cast through Spawn: the card with its guids, the position or the target
+        /// (the other one empty), and the spawn frame.
+        /// </summary>
+        public event Action<Summoner, CynoNix.Spelldust.V1.Card, Vector3, System.Guid, long> OnCast;
+        public event Action<Unit> OnClick;
+
+        /// <summary>
         /// Casts a card at a position, for the frame a spawn delay (TimeManager.SpawnDelay) ahead.
         /// </summary>
         public void Spawn(Summoner summoner, CynoNix.Spelldust.V1.Card card, Vector3 pos)
@@ -188,6 +195,7 @@ namespace Spelldust.Game.Match
             if (card != null)
             {
                 summoner.Spawn(card, pos, summoner.SpawnPoint.transform.rotation, SpawnFrame);
+                OnCast?.Invoke(summoner, card, pos, System.Guid.Empty, SpawnFrame);
             }
         }
 
@@ -200,6 +208,7 @@ namespace Spelldust.Game.Match
             if (card != null)
             {
                 summoner.Spawn(card, target, SpawnFrame);
+                OnCast?.Invoke(summoner, card, Vector3.zero, target, SpawnFrame);
             }
         }
 
@@ -229,6 +238,7 @@ namespace Spelldust.Game.Match
         public void Click(Unit unit)
         {
             SyncDebugLogger?.LogClicked(unit);
+            OnClick?.Invoke(unit);
             foreach (var ability in unit.AllAbilities.ToList())
             {
                 if (ability.HasOnClickUntrigger() && (ability.IsRunning || ability.IsActive))

@@ -58,6 +58,8 @@ namespace Spelldust.Game.Network
                 // This local shadows the field; the field is only set in Init once the socket
                 // opens.
                 WebSocket client = new WebSocket("wss://" + host + ":" + port);
+                // The package's default asks for TLS 1.0, which finds no ciphers here; None lets the system choose.
+                client.SslConfiguration.EnabledSslProtocols = System.Security.Authentication.SslProtocols.None;
 
                 client.OnOpen += (sender, args) =>
                 {
@@ -210,19 +212,9 @@ namespace Spelldust.Game.Network
                 Array.Copy(BitConverter.GetBytes((uint)payload.Length), temp, 4);
                 Array.Copy(payload, 0, temp, 4, payload.Length);
                 Serilog.Log.Information("Trying to send " + temp.Length + " bytes");
-                client.SendAsync(temp, b =>
-                {
-                    if (b == true)
-                    {
-                        Serilog.Log.Verbose("Successfully sent " + temp.Length + " bytes");
-                    }
-                    else
-                    {
-                        OnDisconnected?.Invoke(this, "Connection reset by peer");
-                    }
-                });
-                // True only means the send was queued; a failed send is reported later as a
-                // disconnect.
+                // The package's SendAsync is not supported on this platform; a failed Send is
+                // reported through OnError as a disconnect.
+                client.Send(temp);
                 return true;
             }
 
