@@ -45,12 +45,12 @@ namespace Spelldust.Game
         }
 
         /// <summary>
-        /// Lowers CurrentHealth, not below 0, and returns whether it has reached 0; the caller
-        /// then kills the unit.
+        /// Lowers CurrentHealth and returns whether it has reached 0; the caller then kills the
+        /// unit, which sets it to 0.
         /// </summary>
         public bool Damage(float damage)
         {
-            currentHealth.AddNumber(-System.Math.Min(damage, CurHealth));
+            currentHealth.AddNumber(-damage);
             return CurHealth <= 0;
         }
 
