@@ -48,6 +48,7 @@ namespace Spelldust.Bot {
             // in the loaded configuration.
             CardConfiguration config = Factory.GetCardConfiguration(card.Identifier);
             if (!mySummoner.CanCast) return;
+            Serilog.Log.Debug("{Summoner} casts {Card} ({Cost} mana of {Mana:0.0})", mySummoner, card.Identifier, config.Cost, mySummoner.Mana.CurMana);
             if (config.Type == CardType.MinionCardType)
             {
                 CastMinion(card);

@@ -498,6 +498,7 @@ namespace Spelldust.Game
             }
 
             OnExecute?.Invoke(this);
+            Log.Debug("{Object} {Ability} executes on {Targets}", parent, Internal.Identifier, Targets);
 
             totalNumberOfExecutions++;
         }

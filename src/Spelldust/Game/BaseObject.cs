@@ -192,6 +192,11 @@ namespace Spelldust.Game
             return false;
         }
 
+        /// <summary>
+        /// Card (or object) name and the guid's first digits, for log lines.
+        /// </summary>
+        public override string ToString() => (card != null ? card.Identifier.ToString() : gameObject.name) + "#" + guid.ToString().Substring(0, 4);
+
         public virtual bool CanMove()
         {
             return true;

@@ -122,6 +122,7 @@ namespace Spelldust.Game
             // The card being replaced comes back if the pool is empty, so the hand slot is never
             // filled with null.
             hand[index] = GetNewCard(hand[index]);
+            Log.Debug("Drew {Card} in place of {Played}", hand[index].Identifier, card.Identifier);
             OnNewCardDrawnCallback?.Invoke(index, hand[index]);
 
             return hand[index];

@@ -96,7 +96,10 @@ namespace Spelldust.Game
             uint manaInt = (uint)curMana;
 
             if (manaInt != oldMana)
+            {
+                Serilog.Log.Debug("{Summoner} mana {Old} -> {New}", gameObject.name, oldMana, manaInt);
                 OnDiscreteManaUpdateCallback?.Invoke(manaInt);
+            }
         }
 
         public void FillManaBar()

@@ -196,6 +196,7 @@ namespace Spelldust.Game
             this.Health.Setup(this.FindProperty(V1.PropertyIdentifier.CurrentHealth));
             this.Health.onDeathCallback += (health) =>
             {
+                Serilog.Log.Debug("{Unit} dies", this);
                 OnUnitKilled?.Invoke(this);
                 // This is set before the abilities are aborted, so an aborted ability cannot start
                 // again during the kill.

@@ -33,6 +33,7 @@ namespace Spelldust.Game.Abilities
                             float originalDiff = diff;
 
                             diff = property.ModifyFloat(diff);
+                            Serilog.Log.Debug("{Unit} Enhancement turns a {Property} change of {Original:0.#} into {Modified:0.#}", parent, target.Identifier, originalDiff, diff);
 
                             // Listeners get the change before and after modification, not the
                             // property's values.

@@ -198,6 +198,7 @@ namespace Spelldust.Game.Abilities
                 }
 
                 parent.MatchInstance.SyncDebugLogger?.LogAttack("Melee", parent, unit, dmg);
+                Serilog.Log.Debug("{Attacker} hits {Target} in melee", parent, unit);
                 parent.MatchInstance.DoDamage(unit, dmg, obj =>
                 {
                     OnUnitKilled?.Invoke(unit);

@@ -34,7 +34,7 @@ namespace Spelldust.Game.Abilities
         private const float WALK_TOWARDS_SUMMONER_DISTANCE = 8f;
         private Vector3 prevVel = new Vector3(0, 0, 0);
         private float speedProperty;
-        protected float lastTs = 0.0f;
+        protected long lastTs = 0;
         /// <summary>
         /// -1 means no simulator agent; it is set on the first run for minions and reset when the
         /// unit dies.
@@ -374,6 +374,7 @@ namespace Spelldust.Game.Abilities
                 if (TimeManager.LocalDateTimeInMilliseconds - lastTs >= 1000)
                 {
                     lastTs = TimeManager.LocalDateTimeInMilliseconds;
+                    Log.Debug("{Unit} moves to {Position} at {Speed:0.0}, chasing {Target}", parent, newPos, speed, Targets.FirstOrDefault());
                 }
             }
         }

@@ -526,6 +526,7 @@ namespace Spelldust.Game.Abilities
                         this.OnDoDamage(target, damage);
 
                     this.parent.MatchInstance.SyncDebugLogger?.LogAttack("ProjectileHit", this.parent, target, damage);
+                    Serilog.Log.Debug("{Attacker}'s projectile hits {Target}", this.parent, target);
                     this.parent.MatchInstance.DoDamage(target, damage,
                         delegate (GameObject obj)
                         {

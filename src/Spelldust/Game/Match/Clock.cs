@@ -54,6 +54,7 @@ namespace Spelldust.Game.Match
                     // disabling the clock stops Update.
                     this.enabled = false;
                 }
+                Serilog.Log.Debug("Clock tick: {Ticks} s left", Ticks);
                 this.OnTick?.Invoke(this);
             }
 

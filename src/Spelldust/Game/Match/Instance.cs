@@ -49,6 +49,10 @@ namespace Spelldust.Game.Match
         public Dictionary<System.Guid, BaseObject> AllObjects { get; } = new Dictionary<System.Guid, BaseObject>();
         public Clock MatchClock { get; private set; }
         public SyncDebugLogger SyncDebugLogger { get; set; }
+        /// <summary>
+        /// Runs what other threads (the network endpoints) hand to the match, once a frame.
+        /// </summary>
+        public Dispatcher Dispatcher { get; } = new Dispatcher();
         public Stats PerfStats { get; } = new Stats();
         public bool IsMatchStarted { get; private set; }
         public bool IsMatchOver { get; private set; }
@@ -91,6 +95,7 @@ namespace Spelldust.Game.Match
 
         private void Update()
         {
+            Dispatcher.Run();
             if (!IsMatchStarted)
             {
                 return;
@@ -166,6 +171,7 @@ namespace Spelldust.Game.Match
                 }
             }
 
+            Serilog.Log.Debug("{Summoner} spawned {Object} (group index {Index}) at {Position}", obj.MySummoner, obj, (obj as Unit)?.GroupIndex, obj.transform.position);
             SyncDebugLogger?.LogSpawned(obj);
         }
 
@@ -263,6 +269,7 @@ namespace Spelldust.Game.Match
             damage *= 1 - (target.FindProperty(PropertyIdentifier.Armor, true)?.CurrentNumber ?? 0) / 100;
             SyncDebugLogger?.LogDamage(target, damage);
             bool killed = health.Damage(damage);
+            Serilog.Log.Debug("{Target} takes {Damage:0.#} damage, {Health:0.#} left", target, damage, health.CurHealth);
             onHit?.Invoke(target);
             if (killed)
             {
