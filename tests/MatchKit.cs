@@ -37,10 +37,7 @@ static class Kit
 
     public static BackendConfiguration Shipped()
     {
-        var dir = new DirectoryInfo(AppContext.BaseDirectory);
-        while (!File.Exists(Path.Combine(dir.FullName, "src/Spelldust/Data/Configuration.json")))
-            dir = dir.Parent;
-        var b = BackendConfiguration.Parser.ParseJson(File.ReadAllText(Path.Combine(dir.FullName, "src/Spelldust/Data/Configuration.json")));
+        var b = BackendConfiguration.Parser.ParseJson(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "Configuration.json")));
         b.Configurations.Game.ArenaShape = new Shape { Box = new Shape.Types.Box { Depth = 40, Width = 40, Height = 4 } };
         b.Configurations.Game.Size[7] = 0.2f;
         return b;
