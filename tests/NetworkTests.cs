@@ -9,9 +9,14 @@ using CynoNix.Spelldust.V1.Game;
 using CynoNix.Spelldust.V1.Interface;
 using CynoNix.Spelldust.V1.Rpc;
 using Google.Protobuf;
+using Spelldust;
+using Spelldust.Configuration;
 using Spelldust.Game.Network;
+using Spelldust.Interfaces;
 using Spelldust.Utils;
+using UnityEngine;
 using Xunit;
+using V1 = CynoNix.Spelldust.V1;
 
 [Collection("Match")]
 public class NetworkTests : IDisposable
@@ -66,6 +71,108 @@ public class NetworkTests : IDisposable
             endpoint.ShouldReconnect = false;
             endpoint.Disconnect();
         }
+    }
+
+    void Frame()
+    {
+        Host.Step(TimeManager.TargetFrameTime);
+        dispatcher.Run();
+    }
+
+    static ByteString Bytes(Guid guid) => ByteString.CopyFrom(guid.ToByteArray());
+
+    /// <summary>
+    /// The start of a program that plays the first summoner of the shipped match through the
+    /// stand-in; the other client is the other program, whose Ready starts the match.
+    /// </summary>
+    Startup Online(Endpoint other, bool webSocket)
+    {
+        bool answered = false;
+        other.Send(new PingRequest(), response => answered = true);
+        Until(() => answered);
+        int ready = 0, started = 0;
+        other.OnReadyMessage += message => ready++;
+        other.OnStartMatchMessage += message => started++;
+        Host.Reset();
+        var start = new GameObject("Start").AddComponent<Startup>();
+        start.Server = "127.0.0.1";
+        start.Port = webSocket ? WssPort : TcpPort;
+        start.WebSocket = webSocket;
+        Frame();
+        endpoints.Add(start.Connection.Endpoint);
+        Until(() => ready == 1, Frame);
+        Assert.False(start.Match.IsMatchStarted);
+        other.Send(new ReadyMessage());
+        Until(() => start.Match.IsMatchStarted && started == 1, Frame);
+        return start;
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void MatchDataGoesBetweenTheLocalSummonerAndTheOtherProgram(bool webSocket)
+    {
+        var other = Client(webSocket);
+        var sent = new List<MatchData>();
+        other.OnMatchDataMessage += message => sent.Add(message.MatchData);
+        var start = Online(other, webSocket);
+        var local = start.Connection.Local;
+        var remote = start.Match.AllUnits.Values.OfType<Spelldust.Game.Summoner>().Single(s => s != local);
+        Assert.NotNull(local.gameObject.GetComponent<Spelldust.Bot.Opponent>());
+        Assert.Null(remote.gameObject.GetComponent<Spelldust.Bot.Opponent>());
+
+        // A cast and a click of the local summoner go out, the cast for its spawn frame with the
+        // guids it spawns (before the bot's first cast, three seconds in).
+        var minion = local.Deck.Hand.First(c => c.GetConfig().Type == V1.CardType.MinionCardType);
+        start.Match.Spawn(local, minion, local.transform.position);
+        Until(() => sent.Any(d => d.Card != null), Frame);
+        var cast = sent.First(d => d.Card != null);
+        Assert.Equal(local.Guid, new Guid(cast.Summoner.ToByteArray()));
+        Assert.Equal(minion.Identifier, cast.Card.Cast.Identifier);
+        Until(() => TimeManager.CurrentFrameNumber >= cast.Framenumber, Frame);
+        var spawned = start.Match.FindUnit(new Guid(cast.Card.Cast.Guid[0].ToByteArray()));
+        Assert.Same(local, spawned.MySummoner);
+        start.Match.Click(spawned);
+        Until(() => sent.Any(d => d.CommandCase == MatchData.CommandOneofCase.ClickGuid), Frame);
+        Assert.Equal(spawned.Guid, new Guid(sent.Last().ClickGuid.ToByteArray()));
+
+        var guid = Guid.NewGuid();
+        var card = new V1.Card { Identifier = V1.CardIdentifier.Ogre, Level = 1, Guid = { Bytes(guid) } };
+        other.Send(new MatchDataMessage { MatchData = new MatchData
+        {
+            Summoner = Bytes(remote.Guid),
+            Framenumber = TimeManager.CurrentFrameNumber + 40,
+            Card = new CynoNix.Spelldust.V1.Game.Card { Cast = card, Position = new CynoNix.V1.Vector3 { X = 5 } }
+        } });
+        Until(() => start.Match.FindUnit(guid) != null, Frame);
+        Assert.Same(remote, start.Match.FindUnit(guid).MySummoner);
+
+        other.Send(new MatchDataMessage { MatchData = new MatchData { Summoner = Bytes(remote.Guid), End = new End { Winner = Bytes(remote.Guid) } } });
+        Until(() => start.IsOver, Frame);
+        Assert.Same(remote, start.Match.Winner);
+    }
+
+    [Fact]
+    public void ASyncFromTheServerCorrectsAUnitsProperty()
+    {
+        var other = Client(false);
+        var start = Online(other, false);
+        var local = start.Connection.Local;
+        var logs = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + "/");
+        start.Match.SyncDebugLogger = new SyncDebugLogger { LogfilePath = logs };
+        var missing = Guid.NewGuid();
+        var config = Spelldust.Configuration.Factory.GetSummonerConfig().Clone();
+        var sight = config.Properties.First(p => p.Identifier == V1.PropertyIdentifier.LineOfSight);
+        sight.Levels[0].Number += 7;
+        other.Send(new MatchDataMessage { MatchData = new MatchData { Sync = new Sync { Units =
+        {
+            new Sync.Types.Unit { Guid = Bytes(local.Guid), SummonerConfiguration = config },
+            new Sync.Types.Unit { Guid = Bytes(missing) }
+        } } } });
+        Until(() => local.FindProperty(V1.PropertyIdentifier.LineOfSight).CurrentNumber == sight.Levels[0].Number, Frame);
+        start.Match.SyncDebugLogger.CloseFiles();
+        Assert.Contains("addmissing[" + missing + "]", System.IO.File.ReadAllText(logs + "general.txt"));
+        System.IO.Directory.Delete(logs, true);
     }
 
     static byte[] Frame(long frameNumber)

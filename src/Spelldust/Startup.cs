@@ -8,6 +8,7 @@ using Serilog;
 using Spelldust.Bot;
 using Spelldust.Game;
 using Spelldust.Game.Match;
+using Spelldust.Game.Network;
 using Spelldust.Interfaces;
 using Spelldust.Utils;
 using UnityEngine;
@@ -32,6 +33,16 @@ namespace Spelldust
         /// Folder for the sync debug logger's files; none are written without it.
         /// </summary>
         public string SyncLogFolder;
+        /// <summary>
+        /// The game's server to play through (host, port, WebSocket or else TCP); empty plays
+        /// offline. Online, only the summoner at LocalSummoner in the match gets its bot; the other
+        /// one plays what the other program sends, and the match starts when that program is there.
+        /// </summary>
+        public string Server = "";
+        public int Port;
+        public bool WebSocket;
+        public int LocalSummoner;
+        public MatchConnection Connection { get; private set; }
 
         public Instance Match { get; private set; }
         public bool IsOver => Match != null && Match.IsMatchOver;
@@ -71,6 +82,7 @@ namespace Spelldust
             Match.OnMatchEnd += OnMatchEnd;
 
             var game = Factory.GetGameConfig();
+            Summoner local = null;
             var points = new[] { game.LocalSpawnPoints["summoner"].ToVector3(), game.RemoteSpawnPoints["summoner"].ToVector3() };
             for (int team = 0; team < players.Summoners_.Count; team++)
             {
@@ -87,12 +99,18 @@ namespace Spelldust
                 if (data.ChoosenDeck != null)
                     summoner.Deck.SpellDeck = data.ChoosenDeck;
                 summoner.OnSpawn();
+                if (Server.Length > 0 && team != LocalSummoner)
+                    continue;
+                local = summoner;
                 if (data.Bot != null)
                     go.AddComponent<Opponent>().Init(Match);
             }
 
-            Match.StartMatch();
-            Log.Information("Match started: {Summoners}, {Seconds} s on the clock", players.Summoners_.Select(s => s.Name), Match.MatchClock.StartTime);
+            Match.OnMatchStart += m => Log.Information("Match started: {Summoners}, {Seconds} s on the clock", players.Summoners_.Select(s => s.Name), Match.MatchClock.StartTime);
+            if (Server.Length > 0)
+                Connection = MatchConnection.Connect(Match, local, Server, Port, WebSocket, Match.Dispatcher);
+            else
+                Match.StartMatch();
         }
 
         private void OnMatchEnd(Instance match)
