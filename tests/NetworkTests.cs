@@ -175,6 +175,20 @@ public class NetworkTests : IDisposable
         System.IO.Directory.Delete(logs, true);
     }
 
+    [Fact]
+    public void AHandAndANewCardFromTheServerSetTheSummonersHand()
+    {
+        var other = Client(false);
+        var start = Online(other, false);
+        var remote = start.Match.AllUnits.Values.OfType<Spelldust.Game.Summoner>().Single(s => s != start.Connection.Local);
+        var hand = remote.Deck.Hand.AsEnumerable().Reverse().ToList();
+        var drawn = remote.Deck.SpellDeck.Cards.Except(hand).First();
+        other.Send(new MatchDataMessage { MatchData = new MatchData { Summoner = Bytes(remote.Guid), InitialHand = new InitialHand { Cards = { hand } } } });
+        other.Send(new MatchDataMessage { MatchData = new MatchData { Summoner = Bytes(remote.Guid), NewCard = new DrawNewCard { OldCard = hand[1], NewCard = drawn } } });
+        hand[1] = drawn;
+        Until(() => remote.Deck.Hand.SequenceEqual(hand), Frame);
+    }
+
     static byte[] Frame(long frameNumber)
     {
         var body = new RpcMessage
