@@ -134,7 +134,7 @@ public class NetworkTests : IDisposable
         Assert.Same(local, spawned.MySummoner);
         start.Match.Click(spawned);
         Until(() => sent.Any(d => d.CommandCase == MatchData.CommandOneofCase.ClickGuid), Frame);
-        Assert.Equal(spawned.Guid, new Guid(sent.Last().ClickGuid.ToByteArray()));
+        Assert.Equal(spawned.Guid, new Guid(sent.Single(d => d.CommandCase == MatchData.CommandOneofCase.ClickGuid).ClickGuid.ToByteArray()));
 
         var guid = Guid.NewGuid();
         var card = new V1.Card { Identifier = V1.CardIdentifier.Ogre, Level = 1, Guid = { Bytes(guid) } };

@@ -9,15 +9,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Security.Authentication;
+using System.IO;
+using System.Net.Security;
+using System.Net.WebSockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using CynoNix.Spelldust.V1.Interface;
 using CynoNix.Spelldust.V1.Rpc;
 using Google.Protobuf;
-using WebSocketSharp;
-using WebSocketSharp.Server;
 
 namespace GameServer
 {
@@ -153,31 +155,6 @@ namespace GameServer
         }
     }
 
-    /// <summary>
-    /// A secure WebSocket client: each binary message it sends holds frames, and each frame written
-    /// to it goes out as one binary message, as the game's WebSocket endpoint sends them.
-    /// </summary>
-    public class WssSession : WebSocketBehavior
-    {
-        private static int count;
-        private Peer peer;
-
-        protected override void OnOpen()
-        {
-            peer = new Peer("wss#" + Interlocked.Increment(ref count), Send);
-        }
-
-        protected override void OnMessage(MessageEventArgs e)
-        {
-            peer.Receive(e.RawData, e.RawData.Length);
-        }
-
-        protected override void OnClose(CloseEventArgs e)
-        {
-            peer?.Leave();
-        }
-    }
-
     public static class Program
     {
         public static void Main(string[] args)
@@ -241,14 +218,62 @@ namespace GameServer
         public static void ListenWss(int port)
         {
             var request = new CertificateRequest("CN=localhost", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-            var server = new WebSocketServer(IPAddress.Loopback, port, true);
-            server.SslConfiguration.ServerCertificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
-            // The package's default asks for TLS 1.0, which this machine's TLS library refuses;
-            // None lets the system choose.
-            server.SslConfiguration.EnabledSslProtocols = SslProtocols.None;
-            server.AddWebSocketService<WssSession>("/");
-            server.Start();
+            var certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+            var listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
             Console.WriteLine("WebSocket on wss://127.0.0.1:" + port);
+            int count = 0;
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    var client = listener.AcceptTcpClient();
+                    var name = "wss#" + ++count;
+                    new Thread(() => ServeWss(client, certificate, name)) { IsBackground = true }.Start();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// A secure WebSocket client, served with the platform's TLS and WebSocket: the upgrade
+        /// request's key is answered as the WebSocket protocol says, then each binary message it
+        /// sends holds frames, and each frame written to it goes out as one binary message, as the
+        /// game's WebSocket endpoint sends them.
+        /// </summary>
+        private static void ServeWss(TcpClient client, X509Certificate2 certificate, string name)
+        {
+            client.NoDelay = true;
+            var tls = new SslStream(client.GetStream());
+            Peer peer = null;
+            try
+            {
+                tls.AuthenticateAsServer(certificate);
+                var upgrade = new StringBuilder();
+                while (!upgrade.ToString().EndsWith("\r\n\r\n"))
+                {
+                    int next = tls.ReadByte();
+                    if (next < 0)
+                        throw new EndOfStreamException("closed during the upgrade");
+                    upgrade.Append((char)next);
+                }
+                var key = Regex.Match(upgrade.ToString(), @"Sec-WebSocket-Key:\s*(\S+)", RegexOptions.IgnoreCase).Groups[1].Value;
+                var accept = Convert.ToBase64String(SHA1.HashData(Encoding.ASCII.GetBytes(key + "258EAFA5-E914-47DA-95CA-C5AB0DC85B11")));
+                tls.Write(Encoding.ASCII.GetBytes("HTTP/1.1 101 Switching Protocols\r\nUpgrade: websocket\r\nConnection: Upgrade\r\nSec-WebSocket-Accept: " + accept + "\r\n\r\n"));
+
+                var socket = WebSocket.CreateFromStream(tls, true, null, Timeout.InfiniteTimeSpan);
+                peer = new Peer(name, frame => { lock (socket) socket.SendAsync(frame, WebSocketMessageType.Binary, true, CancellationToken.None).Wait(); });
+                var data = new byte[4096];
+                WebSocketReceiveResult read;
+                while ((read = socket.ReceiveAsync(data, CancellationToken.None).Result).MessageType != WebSocketMessageType.Close)
+                    peer.Receive(data, read.Count);
+                socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None).Wait();
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(name + ": " + e.Message);
+            }
+            peer?.Leave();
+            client.Close();
         }
     }
 }
