@@ -62,7 +62,7 @@ public class LoggingTests
         try
         {
             PerfTimer.CheckPoint("load");
-            Thread.Sleep(5);
+            Thread.Sleep(100);
             PerfTimer.CheckPoint();
             PerfTimer.Final();
             PerfTimer.Final();
