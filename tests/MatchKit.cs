@@ -49,14 +49,7 @@ static class Kit
         BaseObject.Delay = new Delay();
         StaticDelays.Clear();
         TimeManager.Abstraction = new FrameClock();
-        foreach (var c in b.Configurations.Configuration.Select(c => c.Card).Where(c => c != null && !Factory.CanAllocateCard(c.Identifier)))
-        {
-            if (c.Type == CardType.MinionCardType)
-                Factory.RegisterCard<Minion>(c.Identifier, null, "");
-            else
-                Factory.RegisterCard<Spell>(c.Identifier, null, "");
-        }
-        Factory.Setup(b);
+        Spelldust.Startup.Configure(b);
         return new GameObject("Match").AddComponent<Instance>();
     }
 

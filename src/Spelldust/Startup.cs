@@ -65,14 +65,7 @@ namespace Spelldust
             TimeManager.Abstraction = new FrameClock();
             var config = JsonParser.Default.Parse<BackendConfiguration>(File.ReadAllText(ConfigPath));
             var players = JsonParser.Default.Parse<Summoners>(File.ReadAllText(MatchPath));
-            foreach (var card in config.Configurations.Configuration.Select(c => c.Card).Where(c => c != null && !Factory.CanAllocateCard(c.Identifier)))
-            {
-                if (card.Type == CardType.MinionCardType)
-                    Factory.RegisterCard<Minion>(card.Identifier, null, "");
-                else
-                    Factory.RegisterCard<Spell>(card.Identifier, null, "");
-            }
-            Factory.Setup(config);
+            Configure(config);
 
             Match = new GameObject("Match").AddComponent<Instance>();
             if (MatchLength > 0)
@@ -111,6 +104,22 @@ namespace Spelldust
                 Connection = MatchConnection.Connect(Match, local, Server, Port, WebSocket, Match.Dispatcher);
             else
                 Match.StartMatch();
+        }
+
+        /// <summary>
+        /// Registers each configured card that has no type yet (a minion card to Minion, a spell
+        /// card to Spell; blank prefab and sprite) and sets the configuration up.
+        /// </summary>
+        public static void Configure(BackendConfiguration config)
+        {
+            foreach (var card in config.Configurations.Configuration.Select(c => c.Card).Where(c => c != null && !Factory.CanAllocateCard(c.Identifier)))
+            {
+                if (card.Type == CardType.MinionCardType)
+                    Factory.RegisterCard<Minion>(card.Identifier, null, "");
+                else
+                    Factory.RegisterCard<Spell>(card.Identifier, null, "");
+            }
+            Factory.Setup(config);
         }
 
         private void OnMatchEnd(Instance match)
