@@ -101,7 +101,7 @@ namespace Spelldust
 
             Match.OnMatchStart += m => Log.Information("Match started: {Summoners}, {Seconds} s on the clock", players.Summoners_.Select(s => s.Name), Match.MatchClock.StartTime);
             if (Server.Length > 0)
-                Connection = MatchConnection.Connect(Match, local, Server, Port, WebSocket, Match.Dispatcher);
+                Connection = MatchConnection.Connect(Match, local, Server, Port, WebSocket);
             else
                 Match.StartMatch();
         }

@@ -5,7 +5,6 @@ using CynoNix.Spelldust.V1.Rpc;
 using Google.Protobuf;
 using Serilog;
 using Spelldust.Interfaces;
-using Spelldust.Utils;
 using UnityEngine;
 
 namespace Spelldust.Game.Network
@@ -22,14 +21,14 @@ namespace Spelldust.Game.Network
         public Match.Instance Match { get; }
         public Summoner Local { get; }
 
-        public MatchConnection(Match.Instance match, Summoner local, Endpoint endpoint, IDispatcher dispatcher)
+        public MatchConnection(Match.Instance match, Summoner local, Endpoint endpoint)
         {
             Match = match;
             Local = local;
             Endpoint = endpoint;
-            endpoint.Dispatcher = dispatcher;
-            // OnConnected comes on a socket thread; the handshake runs on the dispatcher.
-            endpoint.OnConnected += ep => dispatcher.Dispatch(() => ep.Send(new InitRequest(), response => ep.Send(new ReadyMessage())));
+            endpoint.Dispatcher = match.Dispatcher;
+            // OnConnected comes on a socket thread; the handshake runs on the match's dispatcher.
+            endpoint.OnConnected += ep => match.Dispatcher.Dispatch(() => ep.Send(new InitRequest(), response => ep.Send(new ReadyMessage())));
             endpoint.OnReadyMessage += message =>
             {
                 endpoint.Send(new StartMatchMessage());
@@ -59,9 +58,9 @@ namespace Spelldust.Game.Network
         /// <summary>
         /// Creates a TCP or WebSocket endpoint to the server, joins it to the match and connects.
         /// </summary>
-        public static MatchConnection Connect(Match.Instance match, Summoner local, string host, int port, bool webSocket, IDispatcher dispatcher)
+        public static MatchConnection Connect(Match.Instance match, Summoner local, string host, int port, bool webSocket)
         {
-            var connection = new MatchConnection(match, local, webSocket ? new WebSocketEndpoint() : new TCPEndpoint(), dispatcher);
+            var connection = new MatchConnection(match, local, webSocket ? new WebSocketEndpoint() : new TCPEndpoint());
             connection.Endpoint.Connect(host, port);
             return connection;
         }
