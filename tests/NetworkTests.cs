@@ -79,6 +79,13 @@ public class NetworkTests : IDisposable
         dispatcher.Run();
     }
 
+    /// <summary>An engine frame that takes no time: the dispatchers run, the match does not step.</summary>
+    void Pump()
+    {
+        Host.Step(0);
+        dispatcher.Run();
+    }
+
     static ByteString Bytes(Guid guid) => ByteString.CopyFrom(guid.ToByteArray());
 
     /// <summary>
@@ -100,10 +107,10 @@ public class NetworkTests : IDisposable
         start.WebSocket = webSocket;
         Frame();
         endpoints.Add(start.Connection.Endpoint);
-        Until(() => ready == 1, Frame);
+        Until(() => ready == 1, Pump);
         Assert.False(start.Match.IsMatchStarted);
         other.Send(new ReadyMessage());
-        Until(() => start.Match.IsMatchStarted && started == 1, Frame);
+        Until(() => start.Match.IsMatchStarted && started == 1, Pump);
         return start;
     }
 
@@ -122,10 +129,11 @@ public class NetworkTests : IDisposable
         Assert.Null(remote.gameObject.GetComponent<Spelldust.Bot.Opponent>());
 
         // A cast and a click of the local summoner go out, the cast for its spawn frame with the
-        // guids it spawns (before the bot's first cast, three seconds in).
+        // guids it spawns (before the bot's first cast, three seconds of frames in: waits for the
+        // network take no frames).
         var minion = local.Deck.Hand.First(c => c.GetConfig().Type == V1.CardType.MinionCardType);
         start.Match.Spawn(local, minion, local.transform.position);
-        Until(() => sent.Any(d => d.Card != null), Frame);
+        Until(() => sent.Any(d => d.Card != null), Pump);
         var cast = sent.First(d => d.Card != null);
         Assert.Equal(local.Guid, new Guid(cast.Summoner.ToByteArray()));
         Assert.Equal(minion.Identifier, cast.Card.Cast.Identifier);
@@ -133,7 +141,7 @@ public class NetworkTests : IDisposable
         var spawned = start.Match.FindUnit(new Guid(cast.Card.Cast.Guid[0].ToByteArray()));
         Assert.Same(local, spawned.MySummoner);
         start.Match.Click(spawned);
-        Until(() => sent.Any(d => d.CommandCase == MatchData.CommandOneofCase.ClickGuid), Frame);
+        Until(() => sent.Any(d => d.CommandCase == MatchData.CommandOneofCase.ClickGuid), Pump);
         Assert.Equal(spawned.Guid, new Guid(sent.Single(d => d.CommandCase == MatchData.CommandOneofCase.ClickGuid).ClickGuid.ToByteArray()));
 
         var guid = Guid.NewGuid();
@@ -148,7 +156,7 @@ public class NetworkTests : IDisposable
         Assert.Same(remote, start.Match.FindUnit(guid).MySummoner);
 
         other.Send(new MatchDataMessage { MatchData = new MatchData { Summoner = Bytes(remote.Guid), End = new End { Winner = Bytes(remote.Guid) } } });
-        Until(() => start.IsOver, Frame);
+        Until(() => start.IsOver, Pump);
         Assert.Same(remote, start.Match.Winner);
     }
 
@@ -169,7 +177,7 @@ public class NetworkTests : IDisposable
             new Sync.Types.Unit { Guid = Bytes(local.Guid), SummonerConfiguration = config },
             new Sync.Types.Unit { Guid = Bytes(missing) }
         } } } });
-        Until(() => local.FindProperty(V1.PropertyIdentifier.LineOfSight).CurrentNumber == sight.Levels[0].Number, Frame);
+        Until(() => local.FindProperty(V1.PropertyIdentifier.LineOfSight).CurrentNumber == sight.Levels[0].Number, Pump);
         start.Match.SyncDebugLogger.CloseFiles();
         Assert.Contains("addmissing[" + missing + "]", System.IO.File.ReadAllText(logs + "general.txt"));
         System.IO.Directory.Delete(logs, true);
@@ -186,7 +194,7 @@ public class NetworkTests : IDisposable
         other.Send(new MatchDataMessage { MatchData = new MatchData { Summoner = Bytes(remote.Guid), InitialHand = new InitialHand { Cards = { hand } } } });
         other.Send(new MatchDataMessage { MatchData = new MatchData { Summoner = Bytes(remote.Guid), NewCard = new DrawNewCard { OldCard = hand[1], NewCard = drawn } } });
         hand[1] = drawn;
-        Until(() => remote.Deck.Hand.SequenceEqual(hand), Frame);
+        Until(() => remote.Deck.Hand.SequenceEqual(hand), Pump);
     }
 
     static byte[] Frame(long frameNumber)
