@@ -113,6 +113,29 @@ public class AbilityTests
     }
 
     [Fact]
+    public void GenericTargetsOnlyAHostileInItsGroundRangeAndTicksAtMostItsMaximum()
+    {
+        var b = Shipped();
+        Dummy(b);
+        Card(b, CardIdentifier.Earthshake, CardType.SpellCardType, 3, Ab(AbilityIdentifier.Generic, HostileMinion,
+            AP(PropertyIdentifier.GroundRange, 2), AP(PropertyIdentifier.GroundDamage, 15)).OnSpawn(500));
+        var ticks = Ab(AbilityIdentifier.Generic, HostileMinion, Area(2), AP(PropertyIdentifier.Interval, 1), AP(PropertyIdentifier.GroundDamage, 10)).OnSpawn(5000);
+        ticks.MaxNumberOfExecutions = 2;
+        Card(b, CardIdentifier.Frostblast, CardType.SpellCardType, 3, ticks);
+        var (m, s, foe) = Play(b);
+        var far = Put(foe, CardIdentifier.Stalker, 5);
+        var near = Put(foe, CardIdentifier.Stalker, 1);
+
+        Put(s, CardIdentifier.Earthshake, 0);
+        Run(0.1f);
+        Assert.True(Hp(near) < 100);
+        Assert.Equal(100f, Hp(far));
+        Put(s, CardIdentifier.Frostblast, 5);
+        Run(4f);
+        Assert.Equal(80f, Hp(far));
+    }
+
+    [Fact]
     public void FireBurnsHostilesInItsAreaEachAttackIntervalUntilItsTtl()
     {
         var b = Shipped();
@@ -199,6 +222,9 @@ public class AbilityTests
         var grow = Ab(AbilityIdentifier.Boost, Targets.FriendlyTarget | Targets.MinionTarget, AP(PropertyIdentifier.GroundDamage, 1.5f, Magnitude.Percentage, 1000)).OnSpawn();
         grow.MaxNumberOfExecutions = 1;
         Card(b, CardIdentifier.GrowTarget, CardType.SpellCardType, 2, grow).CastTarget = (uint)(Targets.FriendlyTarget | Targets.MinionTarget);
+        var timed = Ab(AbilityIdentifier.Boost, Targets.FriendlyTarget | Targets.MinionTarget, AP(PropertyIdentifier.GroundDamage, 1.5f, Magnitude.Percentage)).OnSpawn(1500);
+        timed.MaxNumberOfExecutions = 1;
+        Card(b, CardIdentifier.Frostblast, CardType.SpellCardType, 2, timed).CastTarget = (uint)(Targets.FriendlyTarget | Targets.MinionTarget);
         var (m, s, foe) = Play(b);
         var ogre = Put(s, CardIdentifier.Ogre, 0);
         var other = Put(s, CardIdentifier.Ogre, 0, -3);
@@ -209,5 +235,12 @@ public class AbilityTests
         Assert.Equal((15f, 10f), (Damage(ogre), Damage(other)));
         Run(1f);
         Assert.Equal(10f, Damage(ogre));
+
+        // A boost whose own ttl ends strips what it applied.
+        m.Spawn(s, new V1.Card { Identifier = CardIdentifier.Frostblast, Level = 1 }, other.Guid);
+        Run(1.1f);
+        Assert.Equal(15f, Damage(other));
+        Run(1.6f);
+        Assert.Equal(10f, Damage(other));
     }
 }

@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using CynoNix.Spelldust.V1;
 using Spelldust.Bot;
+using Spelldust.Configuration;
 using Spelldust.Game;
 using Xunit;
 using V1 = CynoNix.Spelldust.V1;
@@ -80,5 +82,28 @@ public class BotTests
         var grow = Assert.Single(m.AllObjects.Values.OfType<Spell>(), o => o.Card.Identifier == CardIdentifier.GrowTarget);
         Assert.Equal(friend.transform.position, grow.transform.position);
         Assert.Equal(new BaseObject[] { friend }, grow.FindAbility<Spelldust.Game.Abilities.Boost>().Targets);
+    }
+
+    class ScoringBot : ClassicBot
+    {
+        public ScoringBot(Opponent opponent, Spelldust.Game.Match.Instance match) : base(opponent, match) { }
+        public float Score(V1.Card card, Unit enemy) => CalculateMoveStrength(card, new List<Unit>(), new List<Unit> { enemy }, 0, 0, GetUnitValue(enemy.Card), enemy.Card.GetConfig().Cost);
+    }
+
+    [Fact]
+    public void EarthshakeTakesEachDeafenedEnemysOwnValueOffTheirSide()
+    {
+        var b = Shipped();
+        Dummy(b);
+        b.Configurations.Configuration.First(c => c.Card?.Identifier == CardIdentifier.Stalker).Card.Properties
+            .Add(new V1.Property { Identifier = PropertyIdentifier.AddUnitState, Levels = { new V1.Value { Enum = (uint)UnitStateFlags.Deafened } } });
+        var m = Match(b);
+        var me = Side(m, 0);
+        var bot = new ScoringBot(Side(m, 1).gameObject.AddComponent<Opponent>(), m);
+        m.StartMatch();
+        var enemy = (Unit)Put(me, CardIdentifier.Stalker, 2);
+
+        // The only enemy is deafened: their side is left with nothing.
+        Assert.Equal(0f, bot.Score(new V1.Card { Identifier = CardIdentifier.Earthshake, Level = 1 }, enemy));
     }
 }

@@ -65,6 +65,9 @@ public class MatchTests
         Assert.Contains(s.GetComponentsInChildren<BaseObject>(), o => o.Config?.Item?.Identifier == ItemIdentifier.BaseStaff);
         var items = m.AllObjects.Values.Where(o => o.Config?.Item != null && o.MySummoner == s).Select(o => o.Config.Item.Identifier);
         Assert.Equal(new[] { ItemIdentifier.BaseHat }, items);
+        Assert.True(s.HasSpawnedObject());
+        m.AllObjects.Values.First(o => o.Config?.Item != null && o.MySummoner == s).DestroySelf();
+        Assert.False(s.HasSpawnedObject());
     }
 
     [Fact]

@@ -61,7 +61,7 @@ namespace Spelldust.Bot {
 
         protected void CastMinion(Card card) {
             // A missing Bot setting is treated as aggressiveness 0.
-            Vector3 finalSpawn = GetAppropriateSpawnPos(MySummoner.SpawnPoint.transform, (MySummoner.Internal.Bot != null) ? MySummoner.Internal.Bot.Aggresiveness : 0.0f);
+            Vector3 finalSpawn = GetAppropriateSpawnPos(MySummoner.SpawnPoint.transform, (MySummoner.Internal?.Bot != null) ? MySummoner.Internal.Bot.Aggresiveness : 0.0f);
             OnStartCasting();
             matchInstance.Spawn(mySummoner, card, finalSpawn);
             MinionSpawned(card);

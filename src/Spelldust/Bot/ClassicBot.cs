@@ -602,15 +602,15 @@ namespace Spelldust.Bot
         protected void CalculateEarthshakeMoveValuesAndCosts(Card card, List<Unit> opponents, ref float myValue,
             ref float myCost, ref float oppValue, ref float oppCost)
         {
+            myCost += card.GetConfig().Cost;
             foreach (var unit in opponents)
             {
                 var f = unit.FindProperty(PropertyIdentifier.AddUnitState, true);
 
                 if ( f != null && BaseObject.CheckEnum(f.CurrentEnum, (uint)UnitStateFlags.Deafened))
                 {
-                    // Each deafened opponent subtracts the Earthshake card's own value, not the
-                    // unit's value.
-                    oppValue -= GetUnitValue(card);
+                    // Each deafened opponent subtracts its own value.
+                    oppValue -= GetUnitValue(unit.Card);
                     oppCost -= unit.Config.Card?.Cost ?? 0;
                 }
             }

@@ -211,7 +211,7 @@ namespace Spelldust.Bot
 
         private void CastSpellRoutine()
         {
-            float bonusAggressiveness = MySummoner.Internal.Bot?.Aggresiveness ?? 0f;
+            float bonusAggressiveness = MySummoner?.Internal?.Bot?.Aggresiveness ?? 0f;
 
             // Values near zero are raised to 0.05 so the division below stays finite. 0.05 gives a
             // delay of 21 times castSpellTime.

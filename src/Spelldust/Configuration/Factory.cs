@@ -114,10 +114,13 @@ public class Factory {
 		Ability.RegisterAll(Assembly.GetExecutingAssembly());
 
 		// On a reload the card and item maps must be emptied first, because the Add calls below
-		// throw on identifiers already present. Allocators and specific items are kept on purpose.
+		// throw on identifiers already present. Allocators are kept; their bound configurations
+		// and the specific items are read anew.
 		if (config != null) {
 			cards.Clear();
 			items.Clear();
+			specificItems.Clear();
+			foreach (PrivateAllocator pa in allocators.Values) pa.SetConfig(null);
 			summonerConfig = null;
 		}
 			

@@ -516,7 +516,7 @@ namespace Spelldust.Game
             }
             else
             {
-                Targets.Clear();
+                ClearTargets();
             }
 
             abortOnExecute = false;

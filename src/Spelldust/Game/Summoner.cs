@@ -282,6 +282,7 @@ namespace Spelldust.Game
 				if (itemConfig != null && itemConfig.Type != ItemType.RobeItemType && itemConfig.Spawnable)
 				{
 					BaseObject obj = SpawnItem(item, SpawnPoint.transform.rotation, SpawnPoint.transform.right).GetComponentInChildren<BaseObject>();
+					obj.OnObjectDestroyed += (BaseObject destroyed) => spawned.Remove(destroyed.Guid);
 					spawned.Add(obj.Guid, obj);
 					OnSpawnedObject?.Invoke(obj);
 				}

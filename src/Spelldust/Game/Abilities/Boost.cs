@@ -114,7 +114,7 @@ namespace Spelldust.Game.Abilities
 						bo = parent;
 					}
 
-					running = false;
+					running = true;
 					foreach (Property property in Properties)
 					{
 						// Percentage magnitudes add as a percentage, absolute ones replace the
@@ -141,8 +141,8 @@ namespace Spelldust.Game.Abilities
 
 		public override void Abort()
 		{
-			// Does nothing unless running, so an abort that comes after Execute has set running to
-			// false removes nothing.
+			// Does nothing unless running, which Execute sets, so only an executed boost is
+			// stripped.
 			if (running)
 			{
 				if (executedOnTarget.Count > 0)

@@ -120,8 +120,8 @@ namespace Spelldust.Game.Abilities
                         }
 
                         float range = GetGroundRange();
-                        // A range of -1 means unlimited, so the distance check is skipped.
-                        if (!HasGroundRange() && range != -1)
+                        // Without a ground range, or with -1 (unlimited), the distance check is skipped.
+                        if (HasGroundRange() && range != -1)
                         {
                             if (!BaseObject.InRange(parent, obj, range))
                             {
@@ -282,7 +282,7 @@ namespace Spelldust.Game.Abilities
                     }
 
                     // Standalone damage needs a unit; anything that is not a unit falls to
-                    // ApplyProperty below, through a null unit.
+                    // ApplyProperty below, on the object itself.
                     if (p.IsStandalone && unit != null)
                     {
                         switch (p.Identifier)
@@ -328,11 +328,11 @@ namespace Spelldust.Game.Abilities
                             aggregationType = Property.AggregationType.Absolute;
                         }
                         
-                        unit.ApplyProperty(p, targetAbility, aggregationType, p.Ttl);
+                        target.ApplyProperty(p, targetAbility, aggregationType, p.Ttl);
                     }
                 }
 
-                executedOnTarget.Add(unit);
+                executedOnTarget.Add(target);
             }
         }
 
@@ -637,8 +637,8 @@ namespace Spelldust.Game.Abilities
                 intervalStart = DateTime.UtcNow;
             }, new Delay.IsDone((() =>
             {
-                // The timer stops once the count exceeds the maximum; 0 means unlimited. With a
-                // max of 3 and one unit, it runs 4 ticks.
+                // The timer stops once the count exceeds the maximum; 0 means unlimited. The
+                // Execute that started it counts one, so with a max of 3 and one unit it runs 3 ticks.
                 return MaxNumberOfExecutions != 0 && totalNumberOfExecutions > MaxNumberOfExecutions;
             })));
         }

@@ -152,7 +152,7 @@ namespace Spelldust.Game.Abilities
             {
                 for (int i = Targets.Count - 1; i >= 0; --i)
                 {
-                    if (!BaseObject.InView(parent, Targets[i]))
+                    if (!BaseObject.InView(parent, Targets[i]) || !Targets[i].IsAlive || !Targets[i].IsHostile(parent.MySummoner))
                     {
                         Targets.RemoveAt(i);
                     }

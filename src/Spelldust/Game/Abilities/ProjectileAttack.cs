@@ -299,9 +299,10 @@ namespace Spelldust.Game.Abilities
 
         public override void OnSpawn(List<BaseObject> objects)
         {
-            // Units without their own tagged spawn point fire from their summoner's spawn point.
+            // Units without their own tagged spawn point fire from their summoner's spawn point, if
+            // they have a summoner.
             projectileSpawn = FindProjectileSpawn(this.parent);
-            if (projectileSpawn == null)
+            if (projectileSpawn == null && parent.MySummoner != null)
             {
                 projectileSpawn = FindProjectileSpawn(parent.MySummoner);
             }
