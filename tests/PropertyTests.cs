@@ -67,6 +67,26 @@ public class PropertyTests
     }
 
     [Fact]
+    public void HookGetsACopyOfAnAbilityModifier()
+    {
+        var p = Num(10);
+        p.OnPropertyWillChange += (Property target, ref Property mod) => { };
+        p.Add(new Property(new AbilityProperty { Value = ConfigurationTests.Prop(PropertyIdentifier.GroundDamage, 2) }, 0), Agg.Add);
+        Assert.Equal(12f, p.CurrentNumber);
+    }
+
+    [Fact]
+    public void MetadataOnlyAbilityPropertyChangesAndModifies()
+    {
+        var range = new Value.Types.Range { Min = 0, Max = 12 };
+        var p = new Property(new AbilityProperty { Value = new V1Property { Identifier = PropertyIdentifier.GroundDamage, Metadata = new Value { Number = 3, ValidRange = range } }, Magnitude = Magnitude.Additive }, 0);
+        Assert.Equal(12f, p.ModifyFloat(10)); // 13 clamped to the metadata's range
+        p.CurrentNumber = 1;
+        p.AddNumber(1);
+        Assert.Equal(2f, p.CurrentNumber);
+    }
+
+    [Fact]
     public void ModifierExpiresAfterItsTtl()
     {
         var p = Num(10);

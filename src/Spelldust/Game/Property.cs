@@ -439,9 +439,9 @@ namespace Spelldust.Game
 
 		/// <summary>
 		/// Copies the source's base value and level. Its modifiers, hooks and sync state are not
-		/// copied.
+		/// copied, and an ability property's copy is a plain property holding its value.
 		/// </summary>
-		public Property(Property prop) : this(prop.property, prop.level)
+		public Property(Property prop) : this(prop.Original, prop.level)
 		{
 
 		}
@@ -848,9 +848,10 @@ namespace Spelldust.Game
 			}
 
 
-			// A level past the end uses the last level, matching UpdateCurrent.
+			// A level past the end uses the last level, matching UpdateCurrent; level -1 uses the
+			// metadata.
 			var index = level < RuntimeAbilityProperty.Value.Levels.Count ? level : RuntimeAbilityProperty.Value.Levels.Count - 1;
-			var range = RuntimeAbilityProperty.Value.Levels[index].ValidRange;
+			var range = level == -1 ? RuntimeAbilityProperty.Value.Metadata?.ValidRange : RuntimeAbilityProperty.Value.Levels[index].ValidRange;
 
 			// A level with no ValidRange accepts every number.
 			if (range == null) {
@@ -867,7 +868,7 @@ namespace Spelldust.Game
 			}
 
 			var index = level < RuntimeAbilityProperty.Value.Levels.Count ? level : RuntimeAbilityProperty.Value.Levels.Count - 1;
-			var range = RuntimeAbilityProperty.Value.Levels[index].ValidRange;
+			var range = level == -1 ? RuntimeAbilityProperty.Value.Metadata?.ValidRange : RuntimeAbilityProperty.Value.Levels[index].ValidRange;
 
 			if (range == null) {
 				return number;
@@ -900,10 +901,13 @@ namespace Spelldust.Game
 			// Recomputes only the slot for the current level: the slot is reset from Original,
 			// then every modifier is reapplied in the order it was added. Order matters because an
 			// Absolute modifier overwrites everything applied before it, while later Add or
-			// Substract modifiers still stack on top. Once synchronized, the server value is kept
+			// Substract modifiers still stack on top. At level -1 the metadata, which takes no
+			// modifiers, is copied from Original. Once synchronized, the server value is kept
 			// untouched.
-			if (dirty && !isSynchronized && level != -1) {
-				if (runtimeProperty != null) {
+			if (dirty && !isSynchronized) {
+				if (level == -1) {
+					(runtimeProperty ?? runtimeAbilityProperty.Value).Metadata = Original.Metadata?.Clone();
+				} else if (runtimeProperty != null) {
 					// A level past the end uses the last slot, the same fallback the getters use.
 					int index = level < runtimeProperty.Levels.Count ? level : runtimeProperty.Levels.Count - 1;
 
@@ -1065,8 +1069,8 @@ namespace Spelldust.Game
 					}
 				}
 
-				// Cleared only inside the guarded block, so a dirty flag set while synchronized or
-				// at level -1 stays set.
+				// Cleared only inside the guarded block, so a dirty flag set while synchronized
+				// stays set.
 				dirty = false;
 			}
 		}
