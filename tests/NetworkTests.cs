@@ -251,8 +251,10 @@ public class NetworkTests : IDisposable
         listener.Stop();
     }
 
-    [Fact]
-    public void ADroppedTcpConnectionReconnects()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void ADroppedTcpConnectionReconnects(bool frameThatDoesNotParse)
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -260,11 +262,48 @@ public class NetworkTests : IDisposable
         var client = new TCPEndpoint();
         client.OnConnected += ep => Interlocked.Increment(ref connects);
         Connect(client, ((IPEndPoint)listener.LocalEndpoint).Port);
-        listener.AcceptSocket().Close();
+        var server = listener.AcceptSocket();
+        // A frame whose body is no RpcMessage drops the connection as a close from the server does.
+        if (frameThatDoesNotParse)
+            server.Send(BitConverter.GetBytes(1u).Concat(new byte[] { 0xFF }).ToArray());
+        else
+            server.Close();
 
         Until(() => connects == 2 && client.Connected);
+        server.Close();
         client.ShouldReconnect = false;
         listener.AcceptSocket().Close();
         listener.Stop();
+    }
+
+    [Fact]
+    public void ATcpConnectGivenUpAtItsTimeoutLeavesOnlyTheNextAttempt()
+    {
+        // A server whose queue is full: a connect to it waits until the endpoint's timer gives it up.
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start(0);
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        var queued = new TcpClient("127.0.0.1", port);
+        string dropped = null;
+        var client = new TCPEndpoint { Dispatcher = dispatcher, ShouldReconnect = false };
+        endpoints.Add(client);
+        client.OnDisconnected += (ep, reason) => dropped = reason;
+        client.Connect("127.0.0.1", port, 100);
+        Thread.Sleep(500);
+        Assert.Null(dropped);
+        Assert.True(client.Connecting);
+        queued.Close();
+        listener.Stop();
+    }
+
+    [Fact]
+    public void AWebSocketEndpointTriesAgainAtItsTimeoutUntilTheServerIsUp()
+    {
+        int port = FreePort();
+        var client = new WebSocketEndpoint { Dispatcher = dispatcher };
+        endpoints.Add(client);
+        client.Connect("127.0.0.1", port, 100);
+        GameServer.Program.ListenWss(port);
+        Until(() => client.Connected);
     }
 }

@@ -142,8 +142,7 @@ namespace Spelldust.Game.Network
                 Payload = request.ToByteString()
             };
 
-            // Callbacks are keyed by collation and never removed here, so each request adds an
-            // entry that stays for the endpoint's lifetime.
+            // Callbacks are keyed by collation; HandleResponse removes each when its response comes.
             callbacks[msg.Collation] = new GenericResponseCallback<U>(response);
 
             return SendPayload(msg.ToByteArray());
@@ -151,9 +150,9 @@ namespace Spelldust.Game.Network
 
         public override bool HandleResponse<U>(ByteString collation, U response)
         {
-            if (callbacks.ContainsKey(collation))
+            if (callbacks.Remove(collation, out var callback))
             {
-                callbacks[collation].Invoke(response);
+                callback.Invoke(response);
                 return true;
             }
 
@@ -226,13 +225,16 @@ namespace Spelldust.Game.Network
                     SocketType.Stream, ProtocolType.Tcp);
 
                 connectionTimer?.Dispose();
-                connectionTimer = new System.Timers.Timer(timeout);
+                var timer = connectionTimer = new System.Timers.Timer(timeout);
                 connectionTimer.AutoReset = false;
                 // If the timeout fires before the connect completes, the socket is closed and the
-                // next attempt starts directly from the timer thread.
+                // next attempt starts directly from the timer thread. The timer and the connect
+                // callback act only while the attempt is still this timer's: whichever comes
+                // second, or belongs to an attempt since replaced, does nothing.
                 connectionTimer.Elapsed += (object sender, System.Timers.ElapsedEventArgs args) =>
                 {
-                    connectionTimer = null;
+                    if (System.Threading.Interlocked.CompareExchange(ref connectionTimer, null, timer) != timer)
+                        return;
 
                     Log.Information("Connection timer fired. Connecting=" + Connecting + " Connected=" + Connected);
                     if (Connecting && !Connected)
@@ -246,6 +248,8 @@ namespace Spelldust.Game.Network
 
                 newSocket.BeginConnect(remoteEP, ar =>
                 {
+                    if (System.Threading.Interlocked.CompareExchange(ref connectionTimer, null, timer) != timer)
+                        return;
                     try
                     {
                         newSocket.EndConnect(ar);
@@ -260,6 +264,7 @@ namespace Spelldust.Game.Network
                     catch (Exception e)
                     {
                         Connecting = false;
+                        newSocket.Close();
                         OnDisconnected?.Invoke(this, e.ToString());
                     }
                 }, client);
@@ -287,6 +292,7 @@ namespace Spelldust.Game.Network
             }
             catch (Exception e)
             {
+                client.Close();
             }
 
             return true;
@@ -310,9 +316,8 @@ namespace Spelldust.Game.Network
                     bufferOffset += bytesRead;
                     Log.Verbose("Did receive payload: " + bytesRead + " in buffer: " + bufferOffset);
                     // Each frame is a 4-byte length in machine byte order followed by that many
-                    // protobuf bytes. Exactly 4 buffered bytes are not examined until more data
-                    // arrives.
-                    while (bufferOffset > 4)
+                    // protobuf bytes; an empty body is a frame of the 4 header bytes alone.
+                    while (bufferOffset >= 4)
                     {
                         var expectedLength = BitConverter.ToUInt32(this.buffer, 0);
                         // A frame that cannot fit the 32 KB buffer can never be completed, so the
@@ -357,6 +362,7 @@ namespace Spelldust.Game.Network
             catch (Exception e)
             {
                 OnDisconnected?.Invoke(this, e.ToString());
+                client.Close();
             }
         }
 

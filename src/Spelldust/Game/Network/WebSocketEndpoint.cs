@@ -36,8 +36,8 @@ namespace Spelldust.Game.Network
 
         public override bool Connect(string host, int port, uint timeout = 1000)
         {
-            // Guards against overlapping attempts; cleared by OnOpen, OnError or a thrown
-            // exception, so a socket that never reports either leaves this stuck.
+            // Guards against overlapping attempts; cleared by OnOpen, OnError, a thrown exception
+            // or the connection timer.
             if (Connecting == true)
             {
                 Serilog.Log.Information("Skipping Connect since we're already connecting");
@@ -61,8 +61,31 @@ namespace Spelldust.Game.Network
                 // The package's default asks for TLS 1.0, which finds no ciphers here; None lets the system choose.
                 client.SslConfiguration.EnabledSslProtocols = System.Security.Authentication.SslProtocols.None;
 
+                connectionTimer?.Dispose();
+                var timer = connectionTimer = new System.Timers.Timer(timeout);
+                connectionTimer.AutoReset = false;
+                // As in TCPEndpoint: if the socket has not opened by the timeout, its connection is
+                // closed and the next attempt starts from the timer thread (the package reports a
+                // failed connect only through OnClose). The timer and OnOpen act only while the
+                // attempt is still this timer's; an open that comes too late is closed.
+                connectionTimer.Elapsed += (sender, args) =>
+                {
+                    if (System.Threading.Interlocked.CompareExchange(ref connectionTimer, null, timer) == timer && Connecting && !Connected)
+                    {
+                        Connecting = false;
+                        client.TcpClient?.Close();
+                        Reconnect();
+                    }
+                };
+                connectionTimer.Start();
+
                 client.OnOpen += (sender, args) =>
                 {
+                    if (System.Threading.Interlocked.CompareExchange(ref connectionTimer, null, timer) != timer)
+                    {
+                        client.Close();
+                        return;
+                    }
                     Serilog.Log.Information("Successfully connected to MatchServer");
                     // A successful open resets the reconnect ramp, so the next failure starts
                     // again from the first delay step.
@@ -78,6 +101,7 @@ namespace Spelldust.Game.Network
                 {
                     Connecting = false;
                     OnDisconnected?.Invoke(this, args.Message);
+                    client.Close();
                 };
 
                 client.Connect();
@@ -145,9 +169,9 @@ namespace Spelldust.Game.Network
                 bufferOffset += amountReceived;
                 Serilog.Log.Verbose("Did receive payload: " + amountReceived + " in buffer: " + bufferOffset);
 
-                // Needs more than the 4 header bytes before reading a length, so a frame with an
-                // empty body is not parsed until more data arrives.
-                while (bufferOffset > 4)
+                // Needs the 4 header bytes before reading a length; a frame with an empty body is
+                // those bytes alone.
+                while (bufferOffset >= 4)
                 {
                     uint pLength = BitConverter.ToUInt32(buffer, 0);
                     // Rejects lengths that could never fit, e.g. 5000 with a 4096-byte buffer,
