@@ -275,11 +275,11 @@ public class Factory {
 	/// Returns the configurations of all items.
 	/// </summary>
 	public static List<ItemConfiguration> GetAllItems() {
-		List<ItemConfiguration> returnedCards = new List<ItemConfiguration>();
+		List<ItemConfiguration> returnedItems = new List<ItemConfiguration>();
 		foreach (KeyValuePair<ItemIdentifier, Configuration> i in items) {
-			returnedCards.Add(i.Value.Item);
+			returnedItems.Add(i.Value.Item);
 		}
-		return returnedCards;
+		return returnedItems;
 	}
 
 	public static SpecificItem GetSpecificItem(ItemIdentifier id) {
