@@ -38,9 +38,9 @@ namespace Spelldust.Configuration
 					}
 				}
 
-				foreach (var actor in config.Abilities)
+				foreach (var ability in config.Abilities)
 				{
-					foreach (var property in actor.Properties)
+					foreach (var property in ability.Properties)
 					{
 						if (property.Value.Identifier == id)
 						{
@@ -81,11 +81,11 @@ namespace Spelldust.Configuration
 		{
 			if (config != null)
 			{
-				foreach (var actor in config.Abilities)
+				foreach (var ability in config.Abilities)
 				{
-					if (actor.Identifier == ability_id)
+					if (ability.Identifier == ability_id)
 					{
-						foreach (var property in actor.Properties)
+						foreach (var property in ability.Properties)
 						{
 							if (property.Value.Identifier == property_id)
 							{

@@ -21,9 +21,9 @@ namespace Spelldust.Configuration
 					}
 				}
 
-				foreach (var actor in config.Abilities)
+				foreach (var ability in config.Abilities)
 				{
-					foreach (var property in actor.Properties)
+					foreach (var property in ability.Properties)
 					{
 						if (property.Value.Identifier == id)
 						{
