@@ -650,19 +650,19 @@ namespace Spelldust.Game
 			// fallback, only to decide between the enum and number paths.
 			var val = (level >= 0 && level < property.Original.Levels.Count) ? property.Original.Levels[level] : property.Original.Levels[property.Original.Levels.Count - 1];
 
-			var unmodifiedProperty = property;
+			var modifiedProperty = property;
 
 			// The hook gets a copy, so a hook that edits or replaces the modifier never alters the
 			// caller's property.
 			if (OnPropertyWillChange != null) {
-				unmodifiedProperty = new Property(property);
-				OnPropertyWillChange(this, ref unmodifiedProperty);
+				modifiedProperty = new Property(property);
+				OnPropertyWillChange(this, ref modifiedProperty);
 			}
 
 			if (val.ValueCase == CynoNix.Spelldust.V1.Value.ValueOneofCase.Enum) {
-				AddAndSubscribe(new Modifier { Type = type, Identifier = unmodifiedProperty.Identifier, Enum = unmodifiedProperty.CurrentEnum, Ttl = ttl });
+				AddAndSubscribe(new Modifier { Type = type, Identifier = modifiedProperty.Identifier, Enum = modifiedProperty.CurrentEnum, Ttl = ttl });
 			} else if (val.ValueCase == CynoNix.Spelldust.V1.Value.ValueOneofCase.Number) {
-				AddAndSubscribe(new Modifier { Type = type, Identifier = unmodifiedProperty.Identifier, Number = unmodifiedProperty.CurrentNumber, Ttl = ttl });
+				AddAndSubscribe(new Modifier { Type = type, Identifier = modifiedProperty.Identifier, Number = modifiedProperty.CurrentNumber, Ttl = ttl });
 			}
 
 			dirty = true;
