@@ -716,7 +716,7 @@ namespace Spelldust.Game
             if (isRegistered)
                 return;
             var type = typeof(Ability);
-            var types = executingAssembly.GetTypes().Cast<Type>().Where(t => t.IsSubclassOf(type)).ToArray();
+            var types = executingAssembly.GetTypes().Where(t => t.IsSubclassOf(type)).ToArray();
             
             foreach (var t in types)
             {
