@@ -34,9 +34,9 @@ namespace Spelldust.Game.Abilities
 
 			if (abilities.TryGetValue(ability.Identifier, out allocator))
 			{
-				Ability ability2 = allocator.Allocate();
-				ability2.Setup(parent, ability, level);
-				return ability2;
+				Ability newAbility = allocator.Allocate();
+				newAbility.Setup(parent, ability, level);
+				return newAbility;
 			}
 
 			return null;
