@@ -155,19 +155,19 @@ namespace Spelldust.Game.Abilities
 				{
 					Vector2 baseobjectpos = new Vector2(baseObjectsInRange[i].transform.position.x, baseObjectsInRange[i].transform.position.z);
 					float magnitude = shape.GetMagnitude();
-					float num = (pos2 - baseobjectpos).magnitude - baseObjectsInRange[i].Collider.Radius;
-					Mathf.Clamp(1f - num / ((magnitude <= 0f) ? 1f : magnitude), 0f, 1f);
+					float edgeDistance = (pos2 - baseobjectpos).magnitude - baseObjectsInRange[i].Collider.Radius;
+					Mathf.Clamp(1f - edgeDistance / ((magnitude <= 0f) ? 1f : magnitude), 0f, 1f);
 					float damage = maxDmg;
-					float num3 = damage * 0.5f;
+					float summonerDamage = damage * 0.5f;
 
 					// Every match takes the full maxDmg, summoners included; distance does not
 					// reduce the damage.
 					damage = maxDmg;
-					num3 = maxDmg;
+					summonerDamage = maxDmg;
 
 					if (baseObjectsInRange[i].IsSummoner)
 					{
-						bo.MatchInstance.DoDamage(baseObjectsInRange[i], num3);
+						bo.MatchInstance.DoDamage(baseObjectsInRange[i], summonerDamage);
 					}
 					else
 					{
