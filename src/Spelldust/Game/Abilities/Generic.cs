@@ -445,14 +445,14 @@ namespace Spelldust.Game.Abilities
                             }
                             else
                             {
-                                CynoNix.Spelldust.V1.AbilityIdentifier target2 = CynoNix.Spelldust.V1.AbilityIdentifier.InvalidAbility;
+                                CynoNix.Spelldust.V1.AbilityIdentifier targetAbility = CynoNix.Spelldust.V1.AbilityIdentifier.InvalidAbility;
                                 if (p.RuntimeAbilityProperty != null && p.RuntimeAbilityProperty.Affects != null)
                                 {
                                     foreach (CynoNix.Spelldust.V1.Affects aff in p.RuntimeAbilityProperty.Affects)
                                     {
                                         if (aff.TargetAbility != CynoNix.Spelldust.V1.AbilityIdentifier.InvalidAbility)
                                         {
-                                            target2 = aff.TargetAbility;
+                                            targetAbility = aff.TargetAbility;
                                             break;
                                         }
                                     }
@@ -470,7 +470,7 @@ namespace Spelldust.Game.Abilities
                                     aggregationType = Property.AggregationType.Absolute;
                                 }
                                 
-                                target.ApplyProperty(p, target2, aggregationType, p.Ttl);
+                                target.ApplyProperty(p, targetAbility, aggregationType, p.Ttl);
                             }
                         }
 
@@ -598,14 +598,14 @@ namespace Spelldust.Game.Abilities
                             }
                             else
                             {
-                                CynoNix.Spelldust.V1.AbilityIdentifier target = CynoNix.Spelldust.V1.AbilityIdentifier.InvalidAbility;
+                                CynoNix.Spelldust.V1.AbilityIdentifier targetAbility = CynoNix.Spelldust.V1.AbilityIdentifier.InvalidAbility;
                                 if (p.RuntimeAbilityProperty != null && p.RuntimeAbilityProperty.Affects != null)
                                 {
                                     foreach (CynoNix.Spelldust.V1.Affects aff in p.RuntimeAbilityProperty.Affects)
                                     {
                                         if (aff.TargetAbility != CynoNix.Spelldust.V1.AbilityIdentifier.InvalidAbility)
                                         {
-                                            target = aff.TargetAbility;
+                                            targetAbility = aff.TargetAbility;
                                             break;
                                         }
                                     }
@@ -622,7 +622,7 @@ namespace Spelldust.Game.Abilities
                                     aggregationType = Property.AggregationType.Absolute;
                                 }
                                 
-                                unit.ApplyProperty(p, target, aggregationType, p.Ttl);
+                                unit.ApplyProperty(p, targetAbility, aggregationType, p.Ttl);
                             }
                         }
 
