@@ -619,10 +619,10 @@ namespace Spelldust.Game.Abilities
                 // Iterates backwards because RemoveTarget can shrink the list.
                 for (var i = Targets.Count - 1; i >= 0; --i)
                 {
-                    var unit2 = (Unit)Targets[i];
-                    if ((unit2.IsDead))
+                    var unit = (Unit)Targets[i];
+                    if ((unit.IsDead))
                     {
-                        RemoveTarget(unit2);
+                        RemoveTarget(unit);
                         continue;
                     }
 
@@ -632,14 +632,14 @@ namespace Spelldust.Game.Abilities
                     {
                           currentProjectile.damage = damage;
                     
-                        var projectileVector = unit2.gameObject.transform.position - parent.transform.position;
+                        var projectileVector = unit.gameObject.transform.position - parent.transform.position;
                         var projectileTime = projectileVector.magnitude / currentProjectile.speed;
 
                         this.parent.MatchInstance.SyncDebugLogger?.LogAttack("ProjectileFire", this.parent, null, damage);
 
-                        currentProjectile.SetTarget(unit2.gameObject);
+                        currentProjectile.SetTarget(unit.gameObject);
                     
-                        ProjectileRoutine(projectileTime, unit2, damage);
+                        ProjectileRoutine(projectileTime, unit, damage);
 
                         onProjectileSpawn?.Invoke(currentProjectile);
                     }
