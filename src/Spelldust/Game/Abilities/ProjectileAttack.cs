@@ -263,8 +263,8 @@ namespace Spelldust.Game.Abilities
             }
         }
 
-        public Func<Vector3, GameObject> AllocateProjectileContainer = vector3 => {
-            return new GameObject() { transform = { position = vector3 } };
+        public Func<Vector3, GameObject> AllocateProjectileContainer = spawnPosition => {
+            return new GameObject() { transform = { position = spawnPosition } };
         };
 
         /// <summary>
