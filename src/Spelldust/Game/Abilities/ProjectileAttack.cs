@@ -514,7 +514,7 @@ namespace Spelldust.Game.Abilities
         /// </summary>
         protected void ProjectileRoutine(float wait, Unit target, float damage)
         {
-            Ability._delay.Wait(wait, (Action)(() =>
+            Ability._delay.Wait(wait, () =>
             {
                 if (target != null)
                 {
@@ -541,12 +541,12 @@ namespace Spelldust.Game.Abilities
                     this.OnDidDoDamage?.Invoke(this);
                     projecthitTime = UnityEngine.Time.realtimeSinceStartup;
                 }
-            }));
+            });
         }
 
         protected void ProjectileRoutine(float wait, Vector3 target, float damage)
         {
-            Ability._delay.Wait(wait, (Action)(() => {
+            Ability._delay.Wait(wait, () => {
 
                 var damageProp = FindProperty(PropertyIdentifier.GroundDamage);
                 if (damageProp != null && Math.Abs(damageProp.CurrentNumber - damage) > float.Epsilon)
@@ -569,7 +569,7 @@ namespace Spelldust.Game.Abilities
                 }
                 projecthitTime = UnityEngine.Time.realtimeSinceStartup;
             }
-            ));
+            );
         }
 
         public void DoDamage()
