@@ -117,9 +117,9 @@ namespace Spelldust.Game.Abilities
                 foreach (BaseObject b in targets)
                 {
                     BaseObject baseObject = b;
-                    // When a target no longer matches and target flag 64 is set, the taunt lands
+                    // When a target no longer matches and the SelfTarget flag is set, the taunt lands
                     // on the caster instead.
-                    if (!MatchTarget(baseObject, parent, this) && CheckEnum(Internal.Target, 64))
+                    if (!MatchTarget(baseObject, parent, this) && CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
                     {
                         baseObject = parent;
                     }
