@@ -55,7 +55,7 @@ namespace Spelldust.Game.Abilities
 
         public override List<BaseObject> Evaluate(List<BaseObject> objects)
         {
-            var effectedShape = GetAreaOfEffectGroundRange();
+            var areaOfEffectRange = GetAreaOfEffectGroundRange();
 
             var found = new List<BaseObject>();
             foreach (BaseObject newTarget in objects)
@@ -87,7 +87,7 @@ namespace Spelldust.Game.Abilities
                     continue;
                 }
 
-                if (effectedShape.HasValue && !InRange(this.parent, newTarget, effectedShape.Value))
+                if (areaOfEffectRange.HasValue && !InRange(this.parent, newTarget, areaOfEffectRange.Value))
                 {
                     continue;
                 }
