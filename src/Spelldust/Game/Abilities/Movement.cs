@@ -33,7 +33,7 @@ namespace Spelldust.Game.Abilities
         /// </summary>
         private const float WALK_TOWARDS_SUMMONER_DISTANCE = 8f;
         private Vector3 prevVel = new Vector3(0, 0, 0);
-        private float speedProperty;
+        private float groundSpeed;
         protected long lastTs = 0;
         /// <summary>
         /// -1 means no simulator agent; it is set on the first run for minions and reset when the
@@ -81,17 +81,17 @@ namespace Spelldust.Game.Abilities
                 // The update rate scales with speed; a speed of 4 gives an interval of 0.25. A
                 // speed of 0 divides by zero.
                 UpdateInterval = 1 / speedProp.CurrentNumber;
-                speedProperty = speedProp.CurrentNumber;
+                groundSpeed = speedProp.CurrentNumber;
                 speedProp.OnPropertyChanged += delegate(Property property)
                 {
                     UpdateInterval = 1 / property.CurrentNumber;
-                    speedProperty = property.CurrentNumber;
+                    groundSpeed = property.CurrentNumber;
 
                     // The agent only follows the new speed while moving; Resume reapplies
-                    // speedProperty otherwise.
+                    // groundSpeed otherwise.
                     if (rvoIndex != -1 && !paused && running)
                     {
-                        parent.MatchInstance.Simulator.setAgentMaxSpeed(rvoIndex, speedProperty);
+                        parent.MatchInstance.Simulator.setAgentMaxSpeed(rvoIndex, groundSpeed);
                     }
 
                     shouldChangeVelocity = true;
@@ -230,7 +230,7 @@ namespace Spelldust.Game.Abilities
                     // Only minions get a simulator agent; other units never move through this
                     // ability.
                     rvoIndex = ((Minion)parent).RVOIndex;
-                    parent.MatchInstance.Simulator.setAgentMaxSpeed(rvoIndex, speedProperty);
+                    parent.MatchInstance.Simulator.setAgentMaxSpeed(rvoIndex, groundSpeed);
                 }
                 
                 base.Execute();
@@ -272,7 +272,7 @@ namespace Spelldust.Game.Abilities
                     force.Normalize();
 
                     // add speed first
-                    force *= speedProperty;
+                    force *= groundSpeed;
 
                     float magnitude = prevVel.magnitude;
                     Vector2 newVel = new Vector2(force.x, force.z);
@@ -328,7 +328,7 @@ namespace Spelldust.Game.Abilities
                 paused = false;
                 if (rvoIndex != -1)
                 {
-                    parent.MatchInstance.Simulator.setAgentMaxSpeed(rvoIndex, speedProperty);
+                    parent.MatchInstance.Simulator.setAgentMaxSpeed(rvoIndex, groundSpeed);
                 }
             }
         }
