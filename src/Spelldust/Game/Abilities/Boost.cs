@@ -149,9 +149,9 @@ namespace Spelldust.Game.Abilities
 				{
 					foreach (Property property in Properties)
 					{
-						foreach (BaseObject @object in executedOnTarget)
+						foreach (BaseObject target in executedOnTarget)
 						{
-							@object.RemoveProperty(property);
+							target.RemoveProperty(property);
 						}
 					}
 				}
