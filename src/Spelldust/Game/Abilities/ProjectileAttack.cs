@@ -263,8 +263,8 @@ namespace Spelldust.Game.Abilities
             }
         }
 
-        public Func<Vector3, GameObject> AllocateProjectileContainer = vector3 => {
-            return new GameObject() { transform = { position = vector3 } };
+        public Func<Vector3, GameObject> AllocateProjectileContainer = spawnPosition => {
+            return new GameObject() { transform = { position = spawnPosition } };
         };
 
         /// <summary>
@@ -514,7 +514,7 @@ namespace Spelldust.Game.Abilities
         /// </summary>
         protected void ProjectileRoutine(float wait, Unit target, float damage)
         {
-            Ability._delay.Wait(wait, (Action)(() =>
+            Ability._delay.Wait(wait, () =>
             {
                 if (target != null)
                 {
@@ -541,12 +541,12 @@ namespace Spelldust.Game.Abilities
                     this.OnDidDoDamage?.Invoke(this);
                     projecthitTime = UnityEngine.Time.realtimeSinceStartup;
                 }
-            }));
+            });
         }
 
         protected void ProjectileRoutine(float wait, Vector3 target, float damage)
         {
-            Ability._delay.Wait(wait, (Action)(() => {
+            Ability._delay.Wait(wait, () => {
 
                 var damageProp = FindProperty(PropertyIdentifier.GroundDamage);
                 if (damageProp != null && Math.Abs(damageProp.CurrentNumber - damage) > float.Epsilon)
@@ -569,7 +569,7 @@ namespace Spelldust.Game.Abilities
                 }
                 projecthitTime = UnityEngine.Time.realtimeSinceStartup;
             }
-            ));
+            );
         }
 
         public void DoDamage()
@@ -619,10 +619,10 @@ namespace Spelldust.Game.Abilities
                 // Iterates backwards because RemoveTarget can shrink the list.
                 for (var i = Targets.Count - 1; i >= 0; --i)
                 {
-                    var unit2 = (Unit)Targets[i];
-                    if ((unit2.IsDead))
+                    var unit = (Unit)Targets[i];
+                    if ((unit.IsDead))
                     {
-                        RemoveTarget(unit2);
+                        RemoveTarget(unit);
                         continue;
                     }
 
@@ -632,14 +632,14 @@ namespace Spelldust.Game.Abilities
                     {
                           currentProjectile.damage = damage;
                     
-                        var projectileVector = unit2.gameObject.transform.position - parent.transform.position;
+                        var projectileVector = unit.gameObject.transform.position - parent.transform.position;
                         var projectileTime = projectileVector.magnitude / currentProjectile.speed;
 
                         this.parent.MatchInstance.SyncDebugLogger?.LogAttack("ProjectileFire", this.parent, null, damage);
 
-                        currentProjectile.SetTarget(unit2.gameObject);
+                        currentProjectile.SetTarget(unit.gameObject);
                     
-                        ProjectileRoutine(projectileTime, unit2, damage);
+                        ProjectileRoutine(projectileTime, unit, damage);
 
                         onProjectileSpawn?.Invoke(currentProjectile);
                     }

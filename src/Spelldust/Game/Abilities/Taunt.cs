@@ -55,7 +55,7 @@ namespace Spelldust.Game.Abilities
 
         public override List<BaseObject> Evaluate(List<BaseObject> objects)
         {
-            var effectedShape = GetAreaOfEffectGroundRange();
+            var areaOfEffectRange = GetAreaOfEffectGroundRange();
 
             var found = new List<BaseObject>();
             foreach (BaseObject newTarget in objects)
@@ -87,7 +87,7 @@ namespace Spelldust.Game.Abilities
                     continue;
                 }
 
-                if (effectedShape.HasValue && !InRange(this.parent, newTarget, effectedShape.Value))
+                if (areaOfEffectRange.HasValue && !InRange(this.parent, newTarget, areaOfEffectRange.Value))
                 {
                     continue;
                 }
@@ -117,9 +117,9 @@ namespace Spelldust.Game.Abilities
                 foreach (BaseObject b in targets)
                 {
                     BaseObject baseObject = b;
-                    // When a target no longer matches and target flag 64 is set, the taunt lands
+                    // When a target no longer matches and the SelfTarget flag is set, the taunt lands
                     // on the caster instead.
-                    if (!MatchTarget(baseObject, parent, this) && CheckEnum(Internal.Target, 64))
+                    if (!MatchTarget(baseObject, parent, this) && CheckEnum(Internal.Target, (uint)CynoNix.Spelldust.V1.Targets.SelfTarget))
                     {
                         baseObject = parent;
                     }
