@@ -94,7 +94,7 @@ namespace Spelldust.Bot {
                 {
                     // When flag 256 of the cast target is not set, the spell targets the unit by
                     // Guid. When it is set, the spell targets the unit's current position.
-                    if(!BaseObject.CheckEnum(config.CastTarget, 256))
+                    if(!BaseObject.CheckEnum(config.CastTarget, (uint)Targets.GroundTarget))
                     {
                         matchInstance.Spawn(mySummoner, card, target.Guid);
                         success = true;
