@@ -237,10 +237,10 @@ namespace Spelldust.Game
 				mana.ManaRate = startRate.CurrentNumber;
 			}
 
-			Property startMoveSpeed = FindProperty(PropertyIdentifier.AddUnitState);
-			if (startMoveSpeed != null)
+			Property unitState = FindProperty(PropertyIdentifier.AddUnitState);
+			if (unitState != null)
 			{
-				startMoveSpeed.OnPropertyChanged += (Property property) =>
+				unitState.OnPropertyChanged += (Property property) =>
 				{
 					if (property.IsEnum)
 					{
