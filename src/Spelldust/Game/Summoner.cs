@@ -244,11 +244,11 @@ namespace Spelldust.Game
 				{
 					if (property.IsEnum)
 					{
-						var temp = canCast;
+						var couldCast = canCast;
 						// Stunned or silenced blocks casting. The field is set directly, so the
 						// event is raised by hand only on change.
 						canCast = !CheckEnum(property.CurrentEnum, (uint)UnitStateFlags.Stunned) && !CheckEnum(property.CurrentEnum, (uint)UnitStateFlags.Silenced);
-						if (temp != canCast)
+						if (couldCast != canCast)
 						{
 							OnCanCastStatusChanged?.Invoke(canCast);
 						}
