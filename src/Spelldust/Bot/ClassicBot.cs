@@ -605,9 +605,9 @@ namespace Spelldust.Bot
             myCost += card.GetConfig().Cost;
             foreach (var unit in opponents)
             {
-                var f = unit.FindProperty(PropertyIdentifier.AddUnitState, true);
+                var unitState = unit.FindProperty(PropertyIdentifier.AddUnitState, true);
 
-                if ( f != null && BaseObject.CheckEnum(f.CurrentEnum, (uint)UnitStateFlags.Deafened))
+                if ( unitState != null && BaseObject.CheckEnum(unitState.CurrentEnum, (uint)UnitStateFlags.Deafened))
                 {
                     // Each deafened opponent subtracts its own value.
                     oppValue -= GetUnitValue(unit.Card);
