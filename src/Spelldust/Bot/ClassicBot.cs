@@ -311,12 +311,12 @@ namespace Spelldust.Bot
 
                     for (int i = 0; i < opponentsUnits.Count; i++)
                     {
-                        float target = GetUnitValue(opponentsUnits[i].Card);
+                        float unitValue = GetUnitValue(opponentsUnits[i].Card);
 
                         // Find the unit which we want to target most for maximum dmage.
-                        if (target > worstEnemyUnitValue)
+                        if (unitValue > worstEnemyUnitValue)
                         {
-                            worstEnemyUnitValue = target;
+                            worstEnemyUnitValue = unitValue;
                             bestTargetIndex = i;
                         }
                     }
