@@ -337,9 +337,9 @@ namespace Spelldust.Bot
 
             float cardStrength = CalculateStrength(myValue, myCost);
 
-            float finalStrength = CalculateStrength(oppValue, oppCost);
+            float oppStrength = CalculateStrength(oppValue, oppCost);
 
-            return (cardStrength - finalStrength);
+            return (cardStrength - oppStrength);
         }
 
         protected void GetTeamValueAndCost(List<Unit> units, out float value, out float cost)
