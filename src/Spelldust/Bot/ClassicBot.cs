@@ -486,8 +486,7 @@ namespace Spelldust.Bot
                 {
                     foreach (Ability ability in minions[i].AllAbilities)
                     {
-                        var id = ability.Internal.Identifier;
-                        switch (id)
+                        switch (ability.Internal.Identifier)
                         {
                             // On Timberhulk the Generic ability is treated as unroot.
                             case AbilityIdentifier.Generic: // Unroot
