@@ -579,7 +579,7 @@ namespace Spelldust.Bot
             if (!ability.IsRunning) return;
 
             // Ticks over StartTime, so 1 at the start of the match if the clock counts down.
-            float remainingTimeFraction = (float)matchInstance.MatchClock.Ticks / matchInstance.MatchClock.StartTime;
+            float remainingTimeFraction = matchInstance.MatchClock.Ticks / matchInstance.MatchClock.StartTime;
 
             float executionFraction = (float)ability.TotalNumberOfExecutions / ability.MaxNumberOfExecutions;
 
