@@ -92,7 +92,7 @@ namespace Spelldust.Game
 			}
 
 			Type spellType = typeof(Spell);
-			var types = from t in executingAssembly.GetTypes().Cast<Type>() where t.IsSubclassOf(spellType) select t;
+			var types = from t in executingAssembly.GetTypes() where t.IsSubclassOf(spellType) select t;
 			foreach (Type type in types.ToArray())
 			{
 				System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
