@@ -311,12 +311,12 @@ namespace Spelldust.Bot
 
                     for (int i = 0; i < opponentsUnits.Count; i++)
                     {
-                        float target = GetUnitValue(opponentsUnits[i].Card);
+                        float unitValue = GetUnitValue(opponentsUnits[i].Card);
 
                         // Find the unit which we want to target most for maximum dmage.
-                        if (target > worstEnemyUnitValue)
+                        if (unitValue > worstEnemyUnitValue)
                         {
-                            worstEnemyUnitValue = target;
+                            worstEnemyUnitValue = unitValue;
                             bestTargetIndex = i;
                         }
                     }
@@ -337,9 +337,9 @@ namespace Spelldust.Bot
 
             float cardStrength = CalculateStrength(myValue, myCost);
 
-            float finalStrength = CalculateStrength(oppValue, oppCost);
+            float oppStrength = CalculateStrength(oppValue, oppCost);
 
-            return (cardStrength - finalStrength);
+            return (cardStrength - oppStrength);
         }
 
         protected void GetTeamValueAndCost(List<Unit> units, out float value, out float cost)
@@ -486,8 +486,7 @@ namespace Spelldust.Bot
                 {
                     foreach (Ability ability in minions[i].AllAbilities)
                     {
-                        var id = ability.Internal.Identifier;
-                        switch (id)
+                        switch (ability.Internal.Identifier)
                         {
                             // On Timberhulk the Generic ability is treated as unroot.
                             case AbilityIdentifier.Generic: // Unroot
@@ -580,7 +579,7 @@ namespace Spelldust.Bot
             if (!ability.IsRunning) return;
 
             // Ticks over StartTime, so 1 at the start of the match if the clock counts down.
-            float remainingTimeFraction = (float)matchInstance.MatchClock.Ticks / matchInstance.MatchClock.StartTime;
+            float remainingTimeFraction = matchInstance.MatchClock.Ticks / matchInstance.MatchClock.StartTime;
 
             float executionFraction = (float)ability.TotalNumberOfExecutions / ability.MaxNumberOfExecutions;
 
@@ -605,9 +604,9 @@ namespace Spelldust.Bot
             myCost += card.GetConfig().Cost;
             foreach (var unit in opponents)
             {
-                var f = unit.FindProperty(PropertyIdentifier.AddUnitState, true);
+                var unitState = unit.FindProperty(PropertyIdentifier.AddUnitState, true);
 
-                if ( f != null && BaseObject.CheckEnum(f.CurrentEnum, (uint)UnitStateFlags.Deafened))
+                if ( unitState != null && BaseObject.CheckEnum(unitState.CurrentEnum, (uint)UnitStateFlags.Deafened))
                 {
                     // Each deafened opponent subtracts its own value.
                     oppValue -= GetUnitValue(unit.Card);

@@ -237,18 +237,18 @@ namespace Spelldust.Game
 				mana.ManaRate = startRate.CurrentNumber;
 			}
 
-			Property startMoveSpeed = FindProperty(PropertyIdentifier.AddUnitState);
-			if (startMoveSpeed != null)
+			Property unitState = FindProperty(PropertyIdentifier.AddUnitState);
+			if (unitState != null)
 			{
-				startMoveSpeed.OnPropertyChanged += (Property property) =>
+				unitState.OnPropertyChanged += (Property property) =>
 				{
 					if (property.IsEnum)
 					{
-						var temp = canCast;
+						var couldCast = canCast;
 						// Stunned or silenced blocks casting. The field is set directly, so the
 						// event is raised by hand only on change.
 						canCast = !CheckEnum(property.CurrentEnum, (uint)UnitStateFlags.Stunned) && !CheckEnum(property.CurrentEnum, (uint)UnitStateFlags.Silenced);
-						if (temp != canCast)
+						if (couldCast != canCast)
 						{
 							OnCanCastStatusChanged?.Invoke(canCast);
 						}
