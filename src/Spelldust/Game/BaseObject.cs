@@ -317,7 +317,7 @@ namespace Spelldust.Game
                 obj.mySummoner = mySummoner;
                 obj.guid = System.Guid.NewGuid();
                 obj.attackDir = direction;
-                obj.SetConfiguration(new CynoNix.Spelldust.V1.Configuration.Configuration { Item = Configuration.Factory.GetItemConfiguration(item.Identifier) }, (int)item.Level);
+                obj.SetConfiguration(new CynoNix.Spelldust.V1.Configuration.Configuration { Item = Configuration.Factory.GetItemConfiguration(item.Identifier) }, item.Level);
             }
 
             return go;

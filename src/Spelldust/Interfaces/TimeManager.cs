@@ -43,7 +43,7 @@ namespace Spelldust.Interfaces
         {
             get
             {
-                return (float)LocalDateTimeInMilliseconds / 1000.0f;
+                return LocalDateTimeInMilliseconds / 1000.0f;
             }
         }
 
@@ -77,7 +77,7 @@ namespace Spelldust.Interfaces
         {
             // Truncates rather than rounds: 50 ms at 30 fps gives 1500 / 1000 = 1 frame, so this
             // can differ from the float overload for the same time.
-            return (long)(milliseconds * TargetFrameRate / 1000);
+            return milliseconds * TargetFrameRate / 1000;
         }
 
         public static long TimeToFrames(int milliseconds)

@@ -176,7 +176,7 @@ namespace Spelldust.Game.Network
                     uint pLength = BitConverter.ToUInt32(buffer, 0);
                     // Rejects lengths that could never fit, e.g. 5000 with a 4096-byte buffer,
                     // rather than waiting forever.
-                    if ((long)pLength > buffer.Length - 4)
+                    if (pLength > buffer.Length - 4)
                     {
                         Serilog.Log.Warning("Announced message length {@Length} exceeds buffer capacity {@Capacity}", pLength, buffer.Length);
                         bufferOffset = 0;
