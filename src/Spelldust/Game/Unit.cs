@@ -95,9 +95,9 @@ namespace Spelldust.Game
             // state flags. Freeze is flag 1, flinch is flag 2 and stealth is flag 4.
             this.properties.Last().OnPropertyChanged += (property) =>
             {
-                var freezed = CheckEnum(property.CurrentEnum, 1);
-                var stealthed = CheckEnum(property.CurrentEnum, 4);
-                var flinched = CheckEnum(property.CurrentEnum, 2);
+                var freezed = CheckEnum(property.CurrentEnum, (uint)V1.UnitState.FreezeState);
+                var stealthed = CheckEnum(property.CurrentEnum, (uint)V1.UnitState.StealthState);
+                var flinched = CheckEnum(property.CurrentEnum, (uint)V1.UnitState.FlinchState);
 
                 // A frozen or flinched unit cannot run abilities. Stealth does not block them.
                 this.CanExecuteAbilities = !freezed && !flinched;
