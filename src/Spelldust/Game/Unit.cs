@@ -188,7 +188,7 @@ namespace Spelldust.Game
             base.OnSpawn();
             this.playDeathAnimation = false;
 
-            var size = Spelldust.Configuration.Factory.GetGameConfig().Size[7];
+            var size = Spelldust.Configuration.Factory.GetGameConfig().Size[(uint)V1.SizeEnum.HugeSize];
             // The agent's radius is the configured size plus 0.3 plus the collider radius. The 0.3
             // offsets the 0.3 taken off SizeScale when the virtual collider is built.
             size += 0.3f;
