@@ -149,16 +149,16 @@ namespace Spelldust.Game
 
             // This runs after all properties added above, so they all forward to
             // OnPropertyChanged. CurrentHealth is added later in OnSpawn and hooks itself there.
-            foreach (var prop2 in this.properties)
+            foreach (var ownProperty in this.properties)
             {
-                prop2.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
+                ownProperty.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
             }
 
             foreach (var ability in this.abilities)
             {
-                foreach (var prop3 in ability.Properties)
+                foreach (var abilityProperty in ability.Properties)
                 {
-                    prop3.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
+                    abilityProperty.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
                 }
             }
             // Init runs last, so the abstraction sees the finished properties, collider and
