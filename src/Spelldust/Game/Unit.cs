@@ -248,19 +248,19 @@ namespace Spelldust.Game
                     if (ability != null)
                     {
                         // An empty byte string means no target and maps to Guid.Empty.
-                        var ownerID = target.Value.IsEmpty ? Guid.Empty : new Guid(target.Value.ToByteArray());
+                        var targetGuid = target.Value.IsEmpty ? Guid.Empty : new Guid(target.Value.ToByteArray());
                         // Targets are only rebuilt when the first target differs from the
                         // server's, which avoids clearing a target that is already correct.
-                        if (ability.Targets.Count < 1 || ability.Targets[0].Guid != ownerID)
+                        if (ability.Targets.Count < 1 || ability.Targets[0].Guid != targetGuid)
                         {
                             ability.ClearTargets();
                             if (!target.Value.IsEmpty)
                             {
-                                var owner = this.MatchInstance.FindUnit(new Guid(target.Value.ToByteArray()));
-                                if (owner != null)
+                                var targetUnit = this.MatchInstance.FindUnit(new Guid(target.Value.ToByteArray()));
+                                if (targetUnit != null)
                                 {
-                                    this.matchInstance.SyncDebugLogger?.LogSyncAbilityTarget(this, ability, owner);
-                                    ability.AddTarget(owner);
+                                    this.matchInstance.SyncDebugLogger?.LogSyncAbilityTarget(this, ability, targetUnit);
+                                    ability.AddTarget(targetUnit);
                                 }
                             }
                         }
