@@ -232,13 +232,13 @@ namespace Spelldust.Game.Network
             {
                 // Prefixes the payload with its length in the host's byte order, matching the
                 // parse in ReceiveCallback.
-                var temp = new byte[payload.Length + 4];
-                Array.Copy(BitConverter.GetBytes((uint)payload.Length), temp, 4);
-                Array.Copy(payload, 0, temp, 4, payload.Length);
-                Serilog.Log.Information("Trying to send " + temp.Length + " bytes");
+                var frame = new byte[payload.Length + 4];
+                Array.Copy(BitConverter.GetBytes((uint)payload.Length), frame, 4);
+                Array.Copy(payload, 0, frame, 4, payload.Length);
+                Serilog.Log.Information("Trying to send " + frame.Length + " bytes");
                 // The package's SendAsync is not supported on this platform; a failed Send is
                 // reported through OnError as a disconnect.
-                client.Send(temp);
+                client.Send(frame);
                 return true;
             }
 
