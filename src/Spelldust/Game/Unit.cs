@@ -95,9 +95,9 @@ namespace Spelldust.Game
             // state flags. Freeze is flag 1, flinch is flag 2 and stealth is flag 4.
             this.properties.Last().OnPropertyChanged += (property) =>
             {
-                var freezed = CheckEnum(property.CurrentEnum, 1);
-                var stealthed = CheckEnum(property.CurrentEnum, 4);
-                var flinched = CheckEnum(property.CurrentEnum, 2);
+                var freezed = CheckEnum(property.CurrentEnum, (uint)V1.UnitState.FreezeState);
+                var stealthed = CheckEnum(property.CurrentEnum, (uint)V1.UnitState.StealthState);
+                var flinched = CheckEnum(property.CurrentEnum, (uint)V1.UnitState.FlinchState);
 
                 // A frozen or flinched unit cannot run abilities. Stealth does not block them.
                 this.CanExecuteAbilities = !freezed && !flinched;
@@ -149,16 +149,16 @@ namespace Spelldust.Game
 
             // This runs after all properties added above, so they all forward to
             // OnPropertyChanged. CurrentHealth is added later in OnSpawn and hooks itself there.
-            foreach (var prop2 in this.properties)
+            foreach (var ownProperty in this.properties)
             {
-                prop2.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
+                ownProperty.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
             }
 
             foreach (var ability in this.abilities)
             {
-                foreach (var prop3 in ability.Properties)
+                foreach (var abilityProperty in ability.Properties)
                 {
-                    prop3.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
+                    abilityProperty.OnPropertyChanged += (property) => this.OnPropertyChanged?.Invoke(this, property);
                 }
             }
             // Init runs last, so the abstraction sees the finished properties, collider and
@@ -188,7 +188,7 @@ namespace Spelldust.Game
             base.OnSpawn();
             this.playDeathAnimation = false;
 
-            var size = Spelldust.Configuration.Factory.GetGameConfig().Size[7];
+            var size = Spelldust.Configuration.Factory.GetGameConfig().Size[(uint)V1.SizeEnum.HugeSize];
             // The agent's radius is the configured size plus 0.3 plus the collider radius. The 0.3
             // offsets the 0.3 taken off SizeScale when the virtual collider is built.
             size += 0.3f;
@@ -248,19 +248,19 @@ namespace Spelldust.Game
                     if (ability != null)
                     {
                         // An empty byte string means no target and maps to Guid.Empty.
-                        var ownerID = target.Value.IsEmpty ? Guid.Empty : new Guid(target.Value.ToByteArray());
+                        var targetGuid = target.Value.IsEmpty ? Guid.Empty : new Guid(target.Value.ToByteArray());
                         // Targets are only rebuilt when the first target differs from the
                         // server's, which avoids clearing a target that is already correct.
-                        if (ability.Targets.Count < 1 || ability.Targets[0].Guid != ownerID)
+                        if (ability.Targets.Count < 1 || ability.Targets[0].Guid != targetGuid)
                         {
                             ability.ClearTargets();
                             if (!target.Value.IsEmpty)
                             {
-                                var owner = this.MatchInstance.FindUnit(new Guid(target.Value.ToByteArray()));
-                                if (owner != null)
+                                var targetUnit = this.MatchInstance.FindUnit(new Guid(target.Value.ToByteArray()));
+                                if (targetUnit != null)
                                 {
-                                    this.matchInstance.SyncDebugLogger?.LogSyncAbilityTarget(this, ability, owner);
-                                    ability.AddTarget(owner);
+                                    this.matchInstance.SyncDebugLogger?.LogSyncAbilityTarget(this, ability, targetUnit);
+                                    ability.AddTarget(targetUnit);
                                 }
                             }
                         }
