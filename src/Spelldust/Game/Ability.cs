@@ -397,7 +397,7 @@ namespace Spelldust.Game
                 }
             }
 
-            // This handler is attached on every Setup call and never detached in the code shown,
+            // This handler is attached on every Setup call and never detached,
             // so calling Setup twice makes target changes apply twice.
             parent.OnTargetsChanged += (replace, newTargets) =>
             {
