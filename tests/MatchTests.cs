@@ -111,6 +111,28 @@ public class MatchTests
     }
 
     [Fact]
+    public void AGroupCastLateFormsAsOneCastEarlyWithIndexZeroAtTheCastPosition()
+    {
+        var b = Kit.Shipped();
+        Kit.Card(b, CardIdentifier.DevilAssassins, CardType.MinionCardType, 3, Kit.Ab(AbilityIdentifier.Enhancement, 0))
+            .Properties.Add(new V1.Property { Identifier = PropertyIdentifier.GroupCount, Levels = { new Value { Number = 2 } } });
+        var (m, s, _) = Kit.Play(b);
+        foreach (var (lead, pos) in new[] { (30, new Vector3(-5, 0, -5)), (10, new Vector3(-5, 0, 5)) }) // 10: both members due at once
+        {
+            var card = Card(CardIdentifier.DevilAssassins);
+            card.InitGuid();
+            s.Spawn(card, pos, s.SpawnPoint.transform.rotation, TimeManager.CurrentFrameNumber + lead);
+            for (int i = 0; i < lead; i++)
+                UnityEngine.Host.Step(TimeManager.TargetFrameTime);
+
+            var group = card.Guid.Select(g => m.AllUnits[new Guid(g.ToByteArray())]).ToList();
+            Assert.Equal(new[] { 0, 1 }, group.Select(u => u.GroupIndex));
+            Assert.Equal(pos, group[0].transform.position);
+            Assert.NotEqual(pos, group[1].transform.position);
+        }
+    }
+
+    [Fact]
     public void SpawnIsRefusedWithoutManaOrWhileStunnedAndKeepsMinionsInTheArena()
     {
         var b = Kit.Shipped();

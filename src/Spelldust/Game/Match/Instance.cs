@@ -140,11 +140,12 @@ namespace Spelldust.Game.Match
         }
 
         /// <summary>
-        /// Runs the action in the first frame whose number reaches frame, in the order added.
+        /// Runs the action in the first frame whose number reaches frame. Due actions run in the
+        /// order of their frames, ties in the order added.
         /// </summary>
         public void RunAtFrame(Action action, long frame)
         {
-            frameActions.Add((frame, action));
+            frameActions.Insert(frameActions.FindLastIndex(a => a.frame <= frame) + 1, (frame, action));
         }
 
         public void Register(BaseObject obj)
