@@ -133,6 +133,33 @@ public class MatchTests
     }
 
     [Fact]
+    public void CastsOfBothSummonersForOneFrameFormInOneOrderWhicheverArrivesFirst()
+    {
+        var b = Kit.Shipped();
+        Kit.Dummy(b);
+        Kit.Card(b, CardIdentifier.DevilAssassins, CardType.MinionCardType, 3, Kit.Ab(AbilityIdentifier.Enhancement, 0))
+            .Properties.Add(new V1.Property { Identifier = PropertyIdentifier.GroupCount, Levels = { new Value { Number = 2 } } });
+        var data = new[] { Kit.Data(), Kit.Data() };
+        var ids = new[] { CardIdentifier.DevilAssassins, CardIdentifier.Stalker };
+        var held = new[] { new[] { 0, 1 }, new[] { 1, 0 } }.Select(order =>
+        {
+            var m = Kit.Match(b);
+            var sides = new[] { Kit.Side(m, 0, data[0]), Kit.Side(m, 1, data[1]) };
+            m.StartMatch();
+            foreach (var i in order)
+            {
+                var card = Card(ids[i]);
+                card.InitGuid();
+                sides[i].Spawn(card, new Vector3(i == 0 ? -5 : 5, 0, 0), sides[i].SpawnPoint.transform.rotation, 30);
+            }
+            Kit.Run(1.5f);
+            return string.Join(", ", m.AllUnits.Values.Where(u => u.IsMinion).Select(u => u.Card.Identifier + " " + u.GroupIndex));
+        }).ToList();
+        Assert.Equal(3, held[0].Split(", ").Length);
+        Assert.Equal(held[0], held[1]);
+    }
+
+    [Fact]
     public void SpawnIsRefusedWithoutManaOrWhileStunnedAndKeepsMinionsInTheArena()
     {
         var b = Kit.Shipped();

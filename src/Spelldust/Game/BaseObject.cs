@@ -293,7 +293,7 @@ namespace Spelldust.Game
 
         public void RunAtFrame(Action action, long frame)
         {
-            matchInstance.RunAtFrame(action, frame);
+            matchInstance.RunAtFrame(action, frame, Guid);
         }
 
         /// <summary>

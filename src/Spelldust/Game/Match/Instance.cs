@@ -61,7 +61,7 @@ namespace Spelldust.Game.Match
         /// </summary>
         public Summoner Winner { get; private set; }
 
-        private readonly List<(long frame, Action action)> frameActions = new List<(long frame, Action action)>();
+        private readonly List<(long frame, System.Guid summoner, Action action)> frameActions = new List<(long frame, System.Guid summoner, Action action)>();
         private float unsimulatedTime;
 
         private void Awake()
@@ -141,11 +141,12 @@ namespace Spelldust.Game.Match
 
         /// <summary>
         /// Runs the action in the first frame whose number reaches frame. Due actions run in the
-        /// order of their frames, ties in the order added.
+        /// order of their frames, those of one frame ordered by the summoner's guid, so every
+        /// program runs them alike; the rest in the order added.
         /// </summary>
-        public void RunAtFrame(Action action, long frame)
+        public void RunAtFrame(Action action, long frame, System.Guid summoner)
         {
-            frameActions.Insert(frameActions.FindLastIndex(a => a.frame <= frame) + 1, (frame, action));
+            frameActions.Insert(frameActions.FindLastIndex(a => a.frame < frame || a.frame == frame && a.summoner.CompareTo(summoner) <= 0) + 1, (frame, summoner, action));
         }
 
         public void Register(BaseObject obj)
