@@ -1,8 +1,8 @@
 // The engine's part of a run: a log sink, the first scene's object with the start on it, and the
-// frames, each one frame time long, until the match is over or a frame limit passes.
+// frames until the match is over or a frame limit passes, offline each one frame time long.
 // Arguments (optional): seconds on the match clock, a folder for the sync debug logger's files;
 // to play online, --server HOST PORT tcp|wss LOCAL (the index of this program's summoner in the
-// match), and the frames then follow the wall clock.
+// match), and each frame then takes the time since the previous one, as in the engine.
 using System;
 using Serilog;
 using Spelldust;
@@ -27,9 +27,14 @@ if (args.Length > 1)
 var clock = System.Diagnostics.Stopwatch.StartNew();
 for (long frame = 0; frame < 10 * 60 * TimeManager.TargetFrameRate && !start.IsOver; frame++)
 {
+    float frameTime = TimeManager.TargetFrameTime;
     if (online >= 0)
-        System.Threading.Thread.Sleep((int)Math.Max(0, frame * 1000 / TimeManager.TargetFrameRate - clock.ElapsedMilliseconds));
-    Host.Step(TimeManager.TargetFrameTime);
+    {
+        System.Threading.Thread.Sleep((int)Math.Max(0, 1000 / TimeManager.TargetFrameRate - clock.ElapsedMilliseconds));
+        frameTime = (float)clock.Elapsed.TotalSeconds;
+        clock.Restart();
+    }
+    Host.Step(frameTime);
 }
 Log.CloseAndFlush();
 return start.IsOver ? 0 : 1;

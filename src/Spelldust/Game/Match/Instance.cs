@@ -95,13 +95,18 @@ namespace Spelldust.Game.Match
 
         private void Update()
         {
+            bool started = IsMatchStarted;
             Dispatcher.Run();
             if (!IsMatchStarted)
             {
                 return;
             }
 
-            unsimulatedTime += Time.deltaTime;
+            // Frames count from the match's start: the time of the Update it starts in came before.
+            if (started)
+            {
+                unsimulatedTime += Time.deltaTime;
+            }
             // A small tolerance keeps float sums of frame times from losing a frame.
             while (IsMatchStarted && unsimulatedTime >= TimeManager.TargetFrameTime * 0.999f)
             {
